@@ -1,7 +1,5 @@
 using VELMETIX.Model.Infrastructure.Elements;
-using VELMETIX.Modules.Device.Infrastructure.Model.Help;
 using VELMETIX.Modules.Device.Infrastructure.Model;
-using VELMETIX.Modules.Device.Infrastructure.Types;
 using VELMETIX.Modules.IEC103.Infrastructure.Keys;
 
 namespace VELMETIX.Modules.IEC103.Infrastructure.Model

@@ -14,10 +14,10 @@ namespace VELMETIX.Modules.IEC103.Model.Model
             ElementName = IEC103Keys.Model.ReceiverTransmitterModelKey;
             // Defaults for a new line: 9600 baud, 8 data bits, odd parity and one stop bit. A
             // loaded element may replace these values.
-            Speed = Speed.Speed9600;
-            BitRate = BitRate.Bit8;
+            Speed = Speed.S9600;
+            BitRate = BitRate.B8;
             Parity = Parity.Odd;
-            StopBit = StopBit.One;
+            StopBit = StopBit.StopBit1;
         }
         public Speed Speed { get; set; }
         public BitRate BitRate { get; set; }

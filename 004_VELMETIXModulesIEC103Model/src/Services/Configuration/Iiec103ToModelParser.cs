@@ -181,11 +181,11 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
-            if (type == ASDUType.Command)
+            if (type == ASDUType.T20)
                 return false;
 
             IDataBlock row;
-            if (type == ASDUType.DiscreteEvent || type == ASDUType.DiscreteCyclical)
+            if (type == ASDUType.T1D || type == ASDUType.T2D)
             {
                 row = new DiscreteDataBlock
                 {
@@ -229,7 +229,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
-            if (type != ASDUType.Command) return false;
+            if (type != ASDUType.T20) return false;
 
             var row = new CommandDataBlock();
             

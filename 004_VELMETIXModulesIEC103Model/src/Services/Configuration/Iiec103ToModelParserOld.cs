@@ -172,13 +172,13 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
             // Command rows are left to TryParseCommandBlock.
-            if (type == ASDUType.Command)
+            if (type == ASDUType.T20)
                 return false;
 
             IDataBlock row;
             // The third field means a bit number for discrete rows and a word count for all other
             // (analog) rows.
-            if (type == ASDUType.DiscreteEvent || type == ASDUType.DiscreteCyclical)
+            if (type == ASDUType.T1D || type == ASDUType.T2D)
             {
                 row = new DiscreteDataBlock
                 {
@@ -218,7 +218,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
-            if (type != ASDUType.Command) return false;
+            if (type != ASDUType.T20) return false;
 
             // Only fields 1, 4 and 7 are read here; fields 2, 3, 5 and 6 of a command row are
             // ignored.
