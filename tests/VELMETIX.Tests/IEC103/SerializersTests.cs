@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using System.Xml.Linq;
-using VELMETIX.Model.Global.Services;
 using VELMETIX.Model.Infrastructure.Serializing;
-using VELMETIX.Modules.IEC103.Infrastructure.Keys;
 using VELMETIX.Modules.IEC103.Infrastructure.Model;
-using VELMETIX.Modules.IEC103.Model.Serializers;
 using VELMETIX.Modules.IEC103.Model.Services.Configuration;
 using Xunit;
 
@@ -15,13 +12,7 @@ namespace VELMETIX.Tests.IEC103
     {
         private static IModelElementsRegistryService Registry()
         {
-            var registry = new ModelElementsRegistryService();
-            registry.RegisterModelElement<IAnalogDataBlock>(new AnalogDataBlockSerializer(), IEC103Keys.Model.AnalogDataBlockModelKey);
-            registry.RegisterModelElement<IDiscreteDataBlock>(new DiscreteDataBlockSerializer(), IEC103Keys.Model.DiscreteDataBlockModelKey);
-            registry.RegisterModelElement<ICommandDataBlock>(new CommandDataBlockSerializer(), IEC103Keys.Model.CommandDataBlockModel);
-            registry.RegisterModelElement<IIEC103Configuration>(new IEC103ConfigurationSerializer(), IEC103Keys.Model.IEC103ConfigurationModelKey);
-            registry.RegisterModelElement<IReceiverTransmitter>(new ReceiverTransmitterSerializer(), IEC103Keys.Model.ReceiverTransmitterModelKey);
-            return registry;
+            return new Bootstrapper().CreateContainer().ResolveType<IModelElementsRegistryService>();
         }
 
         [Fact]
