@@ -2,7 +2,6 @@ using VELMETIX.Modules.Connection.MMS.org.bn.types;
 using VELMETIX.Modules.Connection.MMS.org.bn.coders;
 using VELMETIX.Modules.Connection.MMS.org.bn;
 using VELMETIX.Modules.Connection.MMS.org.bn.attributes;
-using VELMETIX.Modules.Connection.MMS.Asn1;
 using VELMETIX.Modules.Connection.MMS;
 namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model {
 public partial class ConfirmedServiceRequest : IASN1PreparedElement {

@@ -1,0 +1,11 @@
+// Stand-in for the BinaryNotes ASN.1 runtime, holding only what 001 uses.
+using System;
+
+namespace VELMETIX.Modules.Connection.MMS.org.bn.attributes
+{
+	/// <summary>Marks a class whose ASN.1 metadata the library prepares ahead of coding.</summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class ASN1PreparedElementAttribute : Attribute
+	{
+	}
+}
