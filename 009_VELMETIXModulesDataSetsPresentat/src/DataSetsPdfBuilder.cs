@@ -1,4 +1,3 @@
-using VELMETIX.Model.Infrastructure.Common;
 using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Services.PdfBuilder;
 using VELMETIX.Modules.DataSets.Infrastructure.Model;
@@ -13,7 +12,7 @@ namespace VELMETIX.Modules.DataSets.Presentation.Services
 {
     class DataSetsPdfBuilder : IPdfBuilder
     {
-        public PdfBuilderMask BuilderMask => PdfBuilderMask.DesignDocument;
+        public PdfBuilderMask BuilderMask => PdfBuilderMask.DataSet;
 
         public int Priority => 1;
 
@@ -60,9 +59,9 @@ namespace VELMETIX.Modules.DataSets.Presentation.Services
                     foreach (var fcda in ds.FcdaList)
                     {
                         n++;
-                        // The logical-device cell joins the device name with the member's LnClass,
+                        // The logical-device cell joins the device name with the member's LdInst,
                         // with no separator.
-                        table.Cell().Row(n).Column(1).Element(x => x.Block()).Text($"{device.Name}{fcda.LnClass}");
+                        table.Cell().Row(n).Column(1).Element(x => x.Block()).Text($"{device.Name}{fcda.LdInst}");
                         table.Cell().Row(n).Column(2).Element(x => x.Block()).Text($"{GetLogicalNode(fcda)}");
                         table.Cell().Row(n).Column(3).Element(x => x.Block()).Text($"{fcda.DoName}");
                         table.Cell().Row(n).Column(4).Element(x => x.Block()).Text($"{fcda.DaName}");

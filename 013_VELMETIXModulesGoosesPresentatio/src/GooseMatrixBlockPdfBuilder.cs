@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Services.PdfBuilder;
-using VELMETIX.Model.Infrastructure.Common;
 using VELMETIX.Model.Infrastructure.Project;
 using VELMETIX.Modules.Gooses.Presentation.Interfaces.Factories;
 using VELMETIX.Modules.Gooses.Presentation.Interfaces.GooseSubscriptionLight;
@@ -27,7 +26,7 @@ namespace VELMETIX.Modules.Gooses.Presentation.Services
         }
 
         public int Priority => 4;
-        public PdfBuilderMask BuilderMask => PdfBuilderMask.DefaultMask3;
+        public PdfBuilderMask BuilderMask => PdfBuilderMask.GooseMatrix;
 
         /// <summary>
         /// Must run before AddDeviceContent, which reads _gooseMatrix without a null check. Only

@@ -1,11 +1,9 @@
 using VELMETIX.Infrastructure.Global.Common;
-using VELMETIX.Model.Infrastructure.Common;
 using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Saving;
 using VELMETIX.Modules.InformationModel.Infrastucture.Elements;
 using VELMETIX.Modules.InformationModel.Infrastucture.Keys;
 using VELMETIX.Modules.InformationModel.Presentation.Helpers;
-using VELMETIX.Presentation.Infrastructure.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,12 +1,8 @@
-using VELMETIX.Modules.Connection.Infrastructure.Common.Interfaces;
-using VELMETIX.Modules.Device.Infrastructure.Events.DeviceExplorer;
 using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Services.PdfBuilder;
-using VELMETIX.Model.Infrastructure.Common.Extensions;
 using VELMETIX.Model.Infrastructure.Elements;
 using VELMETIX.Modules.DataSets.Infrastructure.Model;
 using VELMETIX.Modules.Reports.Infrastructure.Model;
-using VELMETIX.Presentation.BaseItems.Base;
 using VELMETIX.Presentation.Infrastructure.Services;
 using QuestPDF.Fluent;
 using QuestPDF.Infrastructure;
@@ -30,7 +26,7 @@ namespace VELMETIX.Modules.Reports.Presentation.Services
         /// </summary>
         public int Priority => 2;
 
-        public PdfBuilderMask BuilderMask => PdfBuilderMask.Settings;
+        public PdfBuilderMask BuilderMask => PdfBuilderMask.Reports;
 
         /// <summary>
         /// Nothing needs to be loaded ahead of time; all data is read while the content is built.

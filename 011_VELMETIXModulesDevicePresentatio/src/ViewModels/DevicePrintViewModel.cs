@@ -5,7 +5,6 @@ using System.Windows.Input;
 using VELMETIX.Infrastructure.Global.Services;
 using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Services.PdfBuilder;
-using VELMETIX.Model.Infrastructure.Common;
 using VELMETIX.Model.Infrastructure.Project;
 using VELMETIX.Presentation.BaseItems.Common;
 using VELMETIX.Presentation.BaseItems.ViewModels;

@@ -31,34 +31,36 @@ namespace VELMETIX.Tests.IEC103
             var project = container.ResolveType<IVelmetixProject>();
             var service = container.ResolveType<IIEC103ModelService>();
             var r1 = project.Device("R1");
+            var r2 = project.Device("R2");
 
-            var defaults = service.GetConfiguration(project, r1);
-            Assert.Equal(("R1", "MR771", Speed.S9600, Parity.Odd), (defaults.DeviceOwnerName, defaults.DeviceType, defaults.ReceiverTransmitter.Value.Speed, defaults.ReceiverTransmitter.Value.Parity));
+            Assert.Equal((5, 7, Speed.S19200), (service.GetConfiguration(project, r1).GeneralAddressASDU, service.GetConfiguration(project, r1).Calink, service.GetConfiguration(project, r1).ReceiverTransmitter.Value.Speed));
+            var defaults = service.GetConfiguration(project, r2);
+            Assert.Equal(("R2", "MR771", Speed.S9600, Parity.Odd, 0), (defaults.DeviceOwnerName, defaults.DeviceType, defaults.ReceiverTransmitter.Value.Speed, defaults.ReceiverTransmitter.Value.Parity, defaults.DataBlockList.Count()));
 
             var parsed = container.ResolveType<IIEC103ToModelParser>().Parse(CfgParsersTests.Cfg);
-            service.SetConfiguration(project, parsed, r1);
-            Assert.Same(parsed, service.GetConfiguration(project, r1));
-            Assert.Equal("R1", parsed.DeviceOwnerName);
+            service.SetConfiguration(project, parsed, r2);
+            Assert.Same(parsed, service.GetConfiguration(project, r2));
+            Assert.Equal("R2", parsed.DeviceOwnerName);
 
             var updated = container.ResolveType<IIEC103ToModelParser>().Parse(CfgParsersTests.Cfg.Replace("CALINK(7)", "CALINK(9)"));
             service.UpdateConfiguration(project, parsed, updated);
-            Assert.Equal(9, service.GetConfiguration(project, r1).Calink);
+            Assert.Equal(9, service.GetConfiguration(project, r2).Calink);
 
             var other = new VelmetixProject(container.ResolveType<IModelElementsRegistryService>());
-            service.SetConfiguration(r1, other, project);
-            Assert.Equal(9, service.GetConfiguration(other, r1).Calink);
-            Assert.NotSame(updated, service.GetConfiguration(other, r1));
+            service.SetConfiguration(r2, other, project);
+            Assert.Equal(9, service.GetConfiguration(other, r2).Calink);
+            Assert.NotSame(updated, service.GetConfiguration(other, r2));
 
             var path = Path.GetTempFileName();
             project.Save(path);
-            var reopened = TestProject.Open(File.ReadAllText(path)).ResolveType<IVelmetixProject>();
-            var kept = reopened.ChildModelElements.OfType<IIEC103Configuration>().Single();
-            Assert.Equal(("R1", 9, 3, 3), (kept.DeviceOwnerName, kept.Calink, kept.DataBlockList.Count() + kept.CommandData.Count(), kept.Rev));
+            var reopened = TestProject.Open(path).ResolveType<IVelmetixProject>();
+            Assert.Equal(new[] { ("R1", 7, 3), ("R2", 9, 3) }, reopened.ChildModelElements.OfType<IIEC103Configuration>()
+                .Select(c => (c.DeviceOwnerName, c.Calink, c.DataBlockList.Count() + c.CommandData.Count())));
 
-            service.ChangeOwnerName(project, "R1", "R1new");
-            Assert.Equal("R1new", updated.DeviceOwnerName);
-            service.DeleteConfig(project, "R1new");
-            Assert.Empty(project.ChildModelElements.OfType<IIEC103Configuration>());
+            service.ChangeOwnerName(project, "R2", "R2new");
+            Assert.Equal("R2new", updated.DeviceOwnerName);
+            service.DeleteConfig(project, "R2new");
+            Assert.Equal("R1", project.ChildModelElements.OfType<IIEC103Configuration>().Single().DeviceOwnerName);
         }
 
         [Fact]
@@ -68,7 +70,6 @@ namespace VELMETIX.Tests.IEC103
             var container = TestProject.Open();
             var project = container.ResolveType<IVelmetixProject>();
             var r1 = project.Device("R1");
-            container.ResolveType<IIEC103ModelService>().SetConfiguration(project, container.ResolveType<IIEC103ToModelParser>().Parse(CfgParsersTests.Cfg), r1);
             var warnings = container.ResolveType<IDeviceWarningsService>();
             warnings.SetWarningOfDevice(r1.DeviceGuid, IEC103Keys.Warnings.IEC103Saved, "not written");
 
@@ -82,16 +83,18 @@ namespace VELMETIX.Tests.IEC103
             var reader = TestProject.Open();
             var readerProject = reader.ResolveType<IVelmetixProject>();
             var loader = reader.ResolveAll(typeof(IDeviceElementLoadingService)).OfType<IEC103DeviceLoader>().Single();
+            readerProject.ChildModelElements.Remove(readerProject.ChildModelElements.OfType<IIEC103Configuration>().Single());
             var loaded = await loader.Load(readerProject.Device("R1"));
 
             Assert.True(loaded.IsSucceed, loaded.Error);
             var config = readerProject.ChildModelElements.OfType<IIEC103Configuration>().Single();
-            Assert.Equal(("R1", 7, 3), (config.DeviceOwnerName, config.Calink, config.DataBlockList.Count() + config.CommandData.Count()));
+            Assert.Equal(("R1", 7, Parity.Even, 3), (config.DeviceOwnerName, config.Calink, config.ReceiverTransmitter.Value.Parity, config.DataBlockList.Count() + config.CommandData.Count()));
         }
 
         [Fact]
         public async Task DeviceThatDoesNotAnswerGivesAFailureAndTheLoadingWarning()
         {
+            // No FTP server is started: nothing answers at the devices' address.
             var container = TestProject.Open();
             var project = container.ResolveType<IVelmetixProject>();
             var r2 = project.Device("R2");
@@ -99,7 +102,7 @@ namespace VELMETIX.Tests.IEC103
             container.ResolveType<IGlobalEventsService>().Subscribe<DeviceWarningsChanged>(e => heard.Add(e.DeviceGuid));
 
             var loaded = await container.ResolveAll(typeof(IDeviceElementLoadingService)).Cast<IDeviceElementLoadingService>().Single().Load(r2);
-            var saved = await container.ResolveAll(typeof(IDeviceElementSavingService)).Cast<IDeviceElementSavingService>().Single().Save(r2);
+            var saved = await container.ResolveAll(typeof(IDeviceElementSavingService)).OfType<Iec103SavingService>().Single().Save(r2);
 
             Assert.False(loaded.IsSucceed);
             Assert.False(saved.IsSucceed);

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using VELMETIX.Infrastructure.Global.IoC;
@@ -7,31 +8,19 @@ using VELMETIX.Modules.Device.Infrastructure.Model;
 namespace VELMETIX.Tests.Support
 {
     /// <summary>
-    /// A project of two devices: R1 answers on 127.0.0.1, R2's address 127.0.0.2 has nothing
-    /// listening.
+    /// The program's sample project: devices R1 and R2, both at 127.0.0.1.
     /// </summary>
     public static class TestProject
     {
-        public const string Xml = @"<VelmetixProject>
-  <SCL>
-    <IED name=""R1"" type=""MR771"" manufacturer=""BEMN"" configVersion=""23.22"" />
-    <IED name=""R2"" type=""MR771"" manufacturer=""BEMN"" configVersion=""unknown"" />
-    <Communication>
-      <ConnectedAP iedName=""R1"" ip=""127.0.0.1"" />
-      <ConnectedAP iedName=""R2"" ip=""127.0.0.2"" />
-    </Communication>
-  </SCL>
-</VelmetixProject>";
+        public static readonly string SamplePath = Path.Combine(AppContext.BaseDirectory, "Sample", "SampleProject.xml");
 
         /// <summary>
-        /// The program's container with the project loaded from a file holding xml.
+        /// The program's container with the project loaded from path.
         /// </summary>
-        public static IInjectionContainer Open(string xml = Xml)
+        public static IInjectionContainer Open(string path = null)
         {
             var container = new Bootstrapper().CreateContainer();
-            var path = Path.GetTempFileName();
-            File.WriteAllText(path, xml);
-            container.ResolveType<IVelmetixProject>().Load(path);
+            container.ResolveType<IVelmetixProject>().Load(path ?? SamplePath);
             return container;
         }
 
