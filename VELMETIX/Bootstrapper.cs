@@ -18,6 +18,9 @@ using VELMETIX.Modules.IEC103.Model.Module;
 using VELMETIX.Modules.InformationModel.Model.Elements;
 using VELMETIX.Modules.InformationModel.Presentation.Services;
 using VELMETIX.Modules.Reports.Model.Elements;
+using VELMETIX.Presentation.Infrastructure.Factories;
+using VELMETIX.Presentation.Infrastructure.Services;
+using VELMETIX.Presentation.Infrastructure.UiFromModel;
 
 namespace VELMETIX
 {
@@ -39,6 +42,12 @@ namespace VELMETIX
             container.RegisterType<ISclCommunicationModelService, SclCommunicationModelService>(true);
 
             container.RegisterType<IConnectionPoolService, ConnectionPoolService>(true);
+            container.RegisterType<ILoggingService, LoggingService>(true);
+            container.RegisterType<IUserInterfaceComposingService, UserInterfaceComposingService>(true);
+            container.RegisterType<ICommandFactory, CommandFactory>(true);
+            container.RegisterType<ISaveCheckingService, SaveCheckingService>(true);
+            container.RegisterType<IGlobalSavingService, GlobalSavingService>(true);
+            container.RegisterType<IUiFromModelElementRegistryService, UiFromModelElementRegistryService>(true);
 
             new IEC103ModelModule(container).Initialize();
 

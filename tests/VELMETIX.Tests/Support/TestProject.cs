@@ -15,12 +15,18 @@ namespace VELMETIX.Tests.Support
         public static readonly string SamplePath = Path.Combine(AppContext.BaseDirectory, "Sample", "SampleProject.xml");
 
         /// <summary>
-        /// The program's container with the project loaded from path.
+        /// The program's container with the project loaded from path, by default from a copy of
+        /// the sample project, so that saving leaves the sample as it is.
         /// </summary>
         public static IInjectionContainer Open(string path = null)
         {
+            if (path == null)
+            {
+                path = Path.GetTempFileName();
+                File.Copy(SamplePath, path, true);
+            }
             var container = new Bootstrapper().CreateContainer();
-            container.ResolveType<IVelmetixProject>().Load(path ?? SamplePath);
+            container.ResolveType<IVelmetixProject>().Load(path);
             return container;
         }
 

@@ -1,8 +1,8 @@
 namespace VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels
 {
     /// <summary>
-    /// An empty marker that lets analog, discrete and command points be handled as one kind.
+    /// What analog, discrete and command points share, so that they can be handled as one kind.
     /// </summary>
-    public interface IDataBlockViewModelBase
+    public interface IDataBlockViewModelBase : IUseViewModel, IInfoNumberViewModel, IFunctionViewModel
     { }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using VELMETIX.Modules.IEC103.Infrastructure.Keys;
 using VELMETIX.Modules.IEC103.Infrastructure.Model;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels;
@@ -91,7 +92,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                 {
                     var viewModelModel = UpdateDataBlock(_discreteDataBlockFunc(), vm);
                     viewModelModel.BitNumber = vm.BitNumber;
-                    viewModelModel.Type = vm.Type;
+                    viewModelModel.Type = (ASDUType)vm.Type;
                     return viewModelModel;
                 }));
 
@@ -107,7 +108,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                     // The model holds signedness as an integer: 1 for signed, 0 for unsigned.
                     viewModelModel.IsSigned = (vm.IsSigned ? 1 : 0);
                     viewModelModel.Scaling = vm.Scaling;
-                    viewModelModel.Type = vm.Type;
+                    viewModelModel.Type = (ASDUType)vm.Type;
                     return viewModelModel;
                 }));
         }
@@ -128,7 +129,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                     viewModelModel.InfoNumber = vm.InfoNumber;
                     viewModelModel.IsUse = vm.IsUse;
                     viewModelModel.FunctionType = vm.FunctionType;
-                    viewModelModel.Type = vm.Type;
+                    viewModelModel.Type = (ASDUType)vm.Type;
                     return viewModelModel;
                 }));
         }

@@ -7,6 +7,7 @@ using VELMETIX.Modules.IEC103.Infrastructure.Model;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces.Services;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels;
+using VELMETIX.Modules.IEC103.Presentation.Keys;
 using VELMETIX.Modules.IEC103.Presentation.ViewModels.DataViewModels;
 
 namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
@@ -113,7 +114,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                     var viewModel = configurationViewModel.AnalogDataBlockViewModel.FirstOrDefault(vm => vm.WordAddress == analogModel.WordAddress && vm.WordCount == analogModel.WordCount);
                     if (viewModel != null)
                     {
-                        viewModel.Type = analogModel.Type;
+                        viewModel.Type = (AnalogTypes)analogModel.Type;
                         // The model stores signedness as a number; any positive value counts as
                         // signed, zero or negative as unsigned.
                         viewModel.IsSigned = analogModel.IsSigned > 0;
@@ -128,7 +129,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                     var viewModel = configurationViewModel.DiscreteDataBlockViewModel.FirstOrDefault(vm => vm.BitNumber == discreteModel.BitNumber && vm.WordAddress == discreteModel.WordAddress);
                     if (viewModel != null)
                     {
-                        viewModel.Type = discreteModel.Type;
+                        viewModel.Type = (DiscreteTypes)discreteModel.Type;
                         UpdateDataBlock(viewModel, discreteModel);
                     }
                 }
@@ -163,7 +164,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                     viewModel.InfoNumber = model.InfoNumber;
                     viewModel.IsUse = model.IsUse;
                     viewModel.FunctionType = model.FunctionType;
-                    viewModel.Type = model.Type;
+                    viewModel.Type = (CommandTypes)model.Type;
                 }
             }
         }

@@ -1,12 +1,10 @@
 #region
 
 using VELMETIX.Modules.Device.Infrastructure.Model;
-using VELMETIX.Modules.IEC103.DataContracts.Protocol;
 using VELMETIX.Modules.IEC103.Infrastructure.Keys;
 using VELMETIX.Modules.IEC103.Infrastructure.Model;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels;
 using VELMETIX.Modules.IEC103.Presentation.Keys;
-using VELMETIX.Modules.IEC103.Presentation.Tools;
 
 #endregion
 

@@ -1,0 +1,10 @@
+namespace VELMETIX.Infrastructure.Global.Logging
+{
+    /// <summary>
+    /// How serious a logged message is.
+    /// </summary>
+    public enum SeverityEnum
+    {
+        Error
+    }
+}

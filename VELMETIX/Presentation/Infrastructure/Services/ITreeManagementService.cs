@@ -1,0 +1,17 @@
+using VELMETIX.Presentation.Infrastructure.HelperEntities;
+using VELMETIX.Presentation.Infrastructure.Navigation;
+
+namespace VELMETIX.Presentation.Infrastructure.Services
+{
+    /// <summary>
+    /// The project tree of the main window.
+    /// </summary>
+    public interface ITreeManagementService
+    {
+        /// <summary>
+        /// Adds the view registered under viewName below parent; its view model is navigated to
+        /// with the parameters and the new item's identifier.
+        /// </summary>
+        UiEntityIdentifier AddTreeItem(VelmetixNavigationParameters parameters, string viewName, UiEntityIdentifier parent);
+    }
+}

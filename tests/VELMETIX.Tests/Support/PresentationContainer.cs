@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using VELMETIX.Infrastructure.Global.IoC;
+using VELMETIX.Modules.IEC103.Infrastructure.Services;
+using VELMETIX.Modules.IEC103.Presentation.Interfaces;
+using VELMETIX.Modules.IEC103.Presentation.Interfaces.Services;
+using VELMETIX.Modules.IEC103.Presentation.Services;
+using VELMETIX.Modules.IEC103.Presentation.Services.Factories;
+using VELMETIX.Presentation.Infrastructure.HelperEntities;
+using VELMETIX.Presentation.Infrastructure.Navigation;
+using VELMETIX.Presentation.Infrastructure.Services;
+
+namespace VELMETIX.Tests.Support
+{
+    /// <summary>
+    /// The program's container with the sample project and what IEC103PresentationModule registers
+    /// less its views: a view is a WPF type, which the test host cannot load, so the module itself
+    /// does not run here. The tree and tabs, WPF classes in the program, are recorded instead.
+    /// </summary>
+    public static class PresentationContainer
+    {
+        /// <summary>
+        /// The folder ModBusPageProvider reads, relative to the working folder as Windows spells it.
+        /// </summary>
+        public const string MapsFolder = ".\\VELMETIX.Resources\\IEC103";
+
+        public static IInjectionContainer Open()
+        {
+            InstallMaps(Path.Combine(AppContext.BaseDirectory, "VELMETIX.Resources", "IEC103"));
+            var container = TestProject.Open();
+            container.RegisterType<IIEC103ModelConverter, IEC103ModelConverter>(false);
+            container.RegisterType<IIEC103ViewModelFactory, IEC103ViewModelFactory>(false);
+            container.RegisterType<IModBusPageProvider, ModBusPageProvider>(true);
+            container.RegisterType<IIec103ConfigurationManager, Iec103ConfigurationManager>(false);
+            container.RegisterType<IStoredIec103ConfigProvider, ModBusPageProvider>(true);
+            container.RegisterType<ICfgExportService, CfgExportService>(false);
+            container.RegisterType<ITabManagementService, RecordedTabs>(true);
+            return container;
+        }
+
+        /// <summary>
+        /// Puts the maps of the given folder, and only those, where ModBusPageProvider reads.
+        /// </summary>
+        public static void InstallMaps(string fromFolder)
+        {
+            if (Directory.Exists(MapsFolder))
+                Directory.Delete(MapsFolder, true);
+            Directory.CreateDirectory(MapsFolder);
+            foreach (var file in Directory.GetFiles(fromFolder))
+                File.Copy(file, Path.Combine(MapsFolder, Path.GetFileName(file)));
+        }
+
+        public class RecordedTabs : ITabManagementService
+        {
+            public List<(string ViewName, VelmetixNavigationParameters Parameters, string Header, UiEntityIdentifier Owner)> Opened { get; } =
+                new List<(string, VelmetixNavigationParameters, string, UiEntityIdentifier)>();
+
+            public void NavigateToTab(string viewName, VelmetixNavigationParameters parameters, string header, UiEntityIdentifier owner)
+            {
+                Opened.Add((viewName, parameters, header, owner));
+            }
+        }
+    }
+}
