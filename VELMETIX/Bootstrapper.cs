@@ -8,16 +8,28 @@ using VELMETIX.Model.Infrastructure.Serializing;
 using VELMETIX.Model.Infrastructure.Services.Communication;
 using VELMETIX.Modules.Connection.Infrastructure.Services;
 using VELMETIX.Modules.Connection.Services;
+using VELMETIX.Modules.DataSets.Infrastructure.Factorys;
+using VELMETIX.Modules.DataSets.Infrastructure.Services;
 using VELMETIX.Modules.DataSets.Model.Elements;
+using VELMETIX.Modules.DataSets.Model.Factories;
+using VELMETIX.Modules.DataSets.Model.Services;
+using VELMETIX.Modules.DataSets.Presentation.Services;
 using VELMETIX.Modules.Device.Infrastructure.Saving;
 using VELMETIX.Modules.Device.Infrastructure.Services;
+using VELMETIX.Modules.Device.Infrastructure.Services.PdfBuilder;
 using VELMETIX.Modules.Device.Model.Model;
 using VELMETIX.Modules.Device.Model.Services;
+using VELMETIX.Modules.Device.Presentation.Services;
+using VELMETIX.Modules.Device.Presentation.ViewModels;
 using VELMETIX.Modules.Gooses.Model.Elements;
+using VELMETIX.Modules.Gooses.Presentation.Factories;
+using VELMETIX.Modules.Gooses.Presentation.Interfaces.Factories;
+using VELMETIX.Modules.Gooses.Presentation.Services;
 using VELMETIX.Modules.IEC103.Model.Module;
 using VELMETIX.Modules.InformationModel.Model.Elements;
 using VELMETIX.Modules.InformationModel.Presentation.Services;
 using VELMETIX.Modules.Reports.Model.Elements;
+using VELMETIX.Modules.Reports.Presentation.Services;
 using VELMETIX.Presentation.Infrastructure.Factories;
 using VELMETIX.Presentation.Infrastructure.Services;
 using VELMETIX.Presentation.Infrastructure.UiFromModel;
@@ -52,6 +64,22 @@ namespace VELMETIX
             new IEC103ModelModule(container).Initialize();
 
             container.RegisterType<IDeviceElementSavingService, DbValuesSavingService>(nameof(DbValuesSavingService), false);
+
+            container.RegisterType<IDataSetModelService, DataSetModelService>(false);
+            container.RegisterType<IFcdaInfoService, FcdaInfoService>(false);
+            container.RegisterType<IFcdaFactory, FcdaFactory>(false);
+            container.RegisterType<IDataSetsValidationService, DataSetsValidationService>(false);
+
+            container.RegisterType<IGooseControlBlockViewModelFactory, GooseControlBlockViewModelFactory>(false);
+            container.RegisterType<IGooseMatrixLightViewModelFactory, GooseMatrixLightViewModelFactory>(false);
+            container.RegisterType<IGooseSubscriptionDataTableFactory, GooseSubscriptionDataTableFactory>(false);
+
+            container.RegisterType<IPdfService, PdfService>(false);
+            container.RegisterType<IPdfBuilder, DataSetsPdfBuilder>(nameof(DataSetsPdfBuilder), false);
+            container.RegisterType<IPdfBuilder, ReportsPdfBuilder>(nameof(ReportsPdfBuilder), false);
+            container.RegisterType<IPdfBuilder, GooseMatrixBlockPdfBuilder>(nameof(GooseMatrixBlockPdfBuilder), false);
+            container.RegisterType<IGooseSubscriptionPdfBuilder, GooseSubscriptionPdfBuilder>(false);
+            container.RegisterType<DevicePrintViewModel>(false);
 
             RegisterModelElements(container.ResolveType<IModelElementsRegistryService>());
             return container;

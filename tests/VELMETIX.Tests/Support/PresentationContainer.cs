@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
+using VELMETIX.Infrastructure.Global.Services;
 using VELMETIX.Infrastructure.Global.IoC;
 using VELMETIX.Modules.IEC103.Infrastructure.Services;
 using VELMETIX.Modules.IEC103.Presentation.Interfaces;
@@ -16,7 +18,8 @@ namespace VELMETIX.Tests.Support
     /// <summary>
     /// The program's container with the sample project and what IEC103PresentationModule registers
     /// less its views: a view is a WPF type, which the test host cannot load, so the module itself
-    /// does not run here. The tree and tabs, WPF classes in the program, are recorded instead.
+    /// does not run here. The tabs and the messages to the user, WPF classes in the program, are
+    /// recorded instead.
     /// </summary>
     public static class PresentationContainer
     {
@@ -36,6 +39,7 @@ namespace VELMETIX.Tests.Support
             container.RegisterType<IStoredIec103ConfigProvider, ModBusPageProvider>(true);
             container.RegisterType<ICfgExportService, CfgExportService>(false);
             container.RegisterType<ITabManagementService, RecordedTabs>(true);
+            container.RegisterType<IUserInteractionService, RecordedMessages>(true);
             return container;
         }
 
@@ -49,6 +53,17 @@ namespace VELMETIX.Tests.Support
             Directory.CreateDirectory(MapsFolder);
             foreach (var file in Directory.GetFiles(fromFolder))
                 File.Copy(file, Path.Combine(MapsFolder, Path.GetFileName(file)));
+        }
+
+        public class RecordedMessages : IUserInteractionService
+        {
+            public List<(string Title, string Message)> Shown { get; } = new List<(string, string)>();
+
+            public Task<int> ShowOptionToUser(string title, string message, List<string> options, List<string> warnings)
+            {
+                Shown.Add((title, message));
+                return Task.FromResult(0);
+            }
         }
 
         public class RecordedTabs : ITabManagementService
