@@ -80,6 +80,7 @@ namespace VELMETIX
             container.RegisterType<IPdfBuilder, GooseMatrixBlockPdfBuilder>(nameof(GooseMatrixBlockPdfBuilder), false);
             container.RegisterType<IGooseSubscriptionPdfBuilder, GooseSubscriptionPdfBuilder>(false);
             container.RegisterType<DevicePrintViewModel>(false);
+            container.RegisterType<MainWindowViewModel>(true);
 
             RegisterModelElements(container.ResolveType<IModelElementsRegistryService>());
             return container;

@@ -27,6 +27,8 @@ namespace VELMETIX.Tests.Printing
             var after = dataSets.SelectMany(d => d.FcdaList).ToList();
             Assert.Equal(before.Select(f => (f.FullName, f.Fc)), after.Select(f => (f.FullName, f.Fc)));
             Assert.All(after, f => Assert.DoesNotContain(f, before));
+            Assert.All(before, f => Assert.Null(f.Prefix));
+            Assert.All(after, f => Assert.Equal(string.Empty, f.Prefix));
             Assert.Equal(new[] { "LD0/MMXU1.TotW.db", "LD0/GGIO1.Ind1.stVal", "LD0/GGIO1.Ind1.stVal", "LD0/GGIO1.Ind2" }, after.Select(f => f.FullName));
         }
 

@@ -12,14 +12,15 @@ using VELMETIX.Modules.IEC103.Presentation.Services.Factories;
 using VELMETIX.Presentation.Infrastructure.HelperEntities;
 using VELMETIX.Presentation.Infrastructure.Navigation;
 using VELMETIX.Presentation.Infrastructure.Services;
+using VELMETIX.Presentation.Infrastructure.UiFromModel;
 
 namespace VELMETIX.Tests.Support
 {
     /// <summary>
     /// The program's container with the sample project and what IEC103PresentationModule registers
     /// less its views: a view is a WPF type, which the test host cannot load, so the module itself
-    /// does not run here. The tabs and the messages to the user, WPF classes in the program, are
-    /// recorded instead.
+    /// does not run here. The tree, the tabs and the messages to the user, WPF classes in the
+    /// program, are recorded instead.
     /// </summary>
     public static class PresentationContainer
     {
@@ -40,6 +41,8 @@ namespace VELMETIX.Tests.Support
             container.RegisterType<ICfgExportService, CfgExportService>(false);
             container.RegisterType<ITabManagementService, RecordedTabs>(true);
             container.RegisterType<IUserInteractionService, RecordedMessages>(true);
+            container.RegisterType<ITreeManagementService, RecordedTree>(true);
+            container.ResolveType<IUiFromModelElementRegistryService>().RegisterModelElement(container.ResolveType<IEC103UiHandlingService>(), "IED");
             return container;
         }
 
@@ -66,6 +69,26 @@ namespace VELMETIX.Tests.Support
             }
         }
 
+        public class RecordedTree : ITreeManagementService
+        {
+            public List<(string ViewName, VelmetixNavigationParameters Parameters, UiEntityIdentifier Parent)> Added { get; } =
+                new List<(string, VelmetixNavigationParameters, UiEntityIdentifier)>();
+
+            public UiEntityIdentifier Root { get; private set; }
+
+            public UiEntityIdentifier AddRootItem(string caption)
+            {
+                Added.Clear();
+                return Root = new UiEntityIdentifier(Guid.NewGuid(), null);
+            }
+
+            public UiEntityIdentifier AddTreeItem(VelmetixNavigationParameters parameters, string viewName, UiEntityIdentifier parent)
+            {
+                Added.Add((viewName, parameters, parent));
+                return new UiEntityIdentifier(Guid.NewGuid(), parent);
+            }
+        }
+
         public class RecordedTabs : ITabManagementService
         {
             public List<(string ViewName, VelmetixNavigationParameters Parameters, string Header, UiEntityIdentifier Owner)> Opened { get; } =
@@ -74,6 +97,11 @@ namespace VELMETIX.Tests.Support
             public void NavigateToTab(string viewName, VelmetixNavigationParameters parameters, string header, UiEntityIdentifier owner)
             {
                 Opened.Add((viewName, parameters, header, owner));
+            }
+
+            public void CloseAllTabs()
+            {
+                Opened.Clear();
             }
         }
     }

@@ -11,6 +11,11 @@ namespace VELMETIX.Infrastructure.Global.IoC
     {
         T ResolveType<T>();
 
+        /// <summary>
+        /// The registration made under that name, such as a view by its key.
+        /// </summary>
+        T ResolveType<T>(string name);
+
         IEnumerable ResolveAll(Type type);
 
         void RegisterType<T>(bool isSingleton);

@@ -23,6 +23,11 @@ namespace VELMETIX.Infrastructure.Global.IoC
             return _container.Resolve<T>();
         }
 
+        public T ResolveType<T>(string name)
+        {
+            return _container.Resolve<T>(name);
+        }
+
         public IEnumerable ResolveAll(Type type)
         {
             return _container.ResolveAll(type);

@@ -11,6 +11,11 @@ namespace VELMETIX.Presentation.Infrastructure.Keys
             {
                 get { return "IEC103DetailsViewKey"; }
             }
+
+            public static string DevicePrintViewKey
+            {
+                get { return "DevicePrintViewKey"; }
+            }
         }
 
         public static class NavigationParameter

@@ -13,5 +13,7 @@ namespace VELMETIX.Presentation.Infrastructure.Services
         /// already has.
         /// </summary>
         void NavigateToTab(string viewName, VelmetixNavigationParameters parameters, string header, UiEntityIdentifier owner);
+
+        void CloseAllTabs();
     }
 }

@@ -9,6 +9,11 @@ namespace VELMETIX.Presentation.Infrastructure.Services
     public interface ITreeManagementService
     {
         /// <summary>
+        /// Adds a root item showing the caption; the tree's items are cleared first.
+        /// </summary>
+        UiEntityIdentifier AddRootItem(string caption);
+
+        /// <summary>
         /// Adds the view registered under viewName below parent; its view model is navigated to
         /// with the parameters and the new item's identifier.
         /// </summary>
