@@ -14,8 +14,9 @@ namespace VELMETIX.Modules.Connection.Services
 
         public IDeviceConnection GetConnection(string ip)
         {
-            if (!_connections.TryGetValue(ip ?? string.Empty, out var connection))
-                _connections[ip ?? string.Empty] = connection = new DeviceConnection(ip);
+            var key = ip ?? string.Empty;
+            if (!_connections.TryGetValue(key, out var connection))
+                _connections[key] = connection = new DeviceConnection(ip);
             return connection;
         }
     }

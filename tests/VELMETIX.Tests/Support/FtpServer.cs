@@ -22,6 +22,9 @@ namespace VELMETIX.Tests.Support
                 RedirectStandardError = true,
                 RedirectStandardOutput = true
             });
+            // The server logs every connection; reading its output keeps the pipes from filling.
+            _process.BeginErrorReadLine();
+            _process.BeginOutputReadLine();
             for (var attempt = 0; ; attempt++)
             {
                 try

@@ -30,7 +30,7 @@ namespace VELMETIX.Presentation.BaseItems.ViewModels
                 return false;
             storage = value;
             if (!isExcludedFromTracking)
-                ChangeTracker.RegisterChange(propertyName);
+                ChangeTracker.RegisterChange();
             OnPropertyChanged(propertyName);
             return true;
         }

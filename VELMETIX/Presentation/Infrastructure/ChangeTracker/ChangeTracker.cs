@@ -9,7 +9,7 @@ namespace VELMETIX.Presentation.Infrastructure.ChangeTracker
 
         public bool IsChanged { get; private set; }
 
-        public void RegisterChange(string propertyName)
+        public void RegisterChange()
         {
             if (_isTrackingEnabled)
                 IsChanged = true;

@@ -8,7 +8,7 @@ namespace VELMETIX.Presentation.Infrastructure.ChangeTracker
     {
         bool IsChanged { get; }
 
-        void RegisterChange(string propertyName);
+        void RegisterChange();
 
         void AcceptChanges();
 

@@ -31,6 +31,6 @@ namespace VELMETIX.Modules.Device.Model.Model
 
         public ILogicFirmwareVersion LogicFirmwareVersion => new LogicFirmwareVersion($"{Type} VERSION {Revision}");
 
-        public IRevision RevisionDetails => new LogicFirmwareVersion($"{Type} VERSION {Revision}");
+        public IRevision RevisionDetails => (IRevision)LogicFirmwareVersion;
     }
 }

@@ -34,7 +34,7 @@ namespace VELMETIX.Modules.Gooses.Model.Elements
         /// </summary>
         public string GocbRef
         {
-            get { return $"{LogicalDeviceName}/LLN0$GO${Name}"; }
+            get { return $"{GetFirstParentOfType<IDevice>()?.Name}{GetFirstParentOfType<LDevice>()?.Inst}/LLN0$GO${Name}"; }
         }
 
         /// <summary>
@@ -49,11 +49,6 @@ namespace VELMETIX.Modules.Gooses.Model.Elements
                 var deviceName = GetFirstParentOfType<IDevice>()?.Name;
                 return dataSet?.FcdaList.Select(f => deviceName + f.FullName) ?? Enumerable.Empty<string>();
             }
-        }
-
-        private string LogicalDeviceName
-        {
-            get { return GetFirstParentOfType<IDevice>()?.Name + GetFirstParentOfType<LDevice>()?.Inst; }
         }
     }
 }
