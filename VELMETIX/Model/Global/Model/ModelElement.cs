@@ -16,7 +16,6 @@ namespace VELMETIX.Model.Global.Model
 
         public void GetAllChildrenOfType<T>(ref List<T> found)
         {
-            found ??= new List<T>();
             foreach (var child in ChildModelElements)
             {
                 if (child is T match)
