@@ -77,6 +77,7 @@ namespace VELMETIX
             container.RegisterType<IPdfService, PdfService>(false);
             container.RegisterType<IPdfBuilder, DataSetsPdfBuilder>(nameof(DataSetsPdfBuilder), false);
             container.RegisterType<IPdfBuilder, ReportsPdfBuilder>(nameof(ReportsPdfBuilder), false);
+            container.RegisterType<IPdfBuilder, GooseControlBlockPdfBuilder>(nameof(GooseControlBlockPdfBuilder), false);
             container.RegisterType<IPdfBuilder, GooseMatrixBlockPdfBuilder>(nameof(GooseMatrixBlockPdfBuilder), false);
             container.RegisterType<IGooseSubscriptionPdfBuilder, GooseSubscriptionPdfBuilder>(false);
             container.RegisterType<DevicePrintViewModel>(false);

@@ -73,7 +73,6 @@ namespace QuestPDF.Fluent
         {
             var table = new TableDescriptor();
             handler(table);
-            table.Table.PlaceCellsWithoutRow();
             Fill(element, table.Table);
         }
 

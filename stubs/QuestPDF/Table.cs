@@ -9,7 +9,7 @@ using QuestPDF.Elements.Table;
 
 namespace QuestPDF.Elements
 {
-    /// <summary>A cell's slot with its place in the table (1-based; row 0 means not given).</summary>
+    /// <summary>A cell's slot with its place in the table (1-based).</summary>
     internal sealed class TableCell : Container, ITableCellContainer
     {
         public uint Row;
@@ -18,12 +18,6 @@ namespace QuestPDF.Elements
         public uint ColumnSpan = 1;
 
         public uint LastRow => Row + RowSpan - 1;
-
-        public bool Overlaps(TableCell other)
-        {
-            return Row <= other.LastRow && other.Row <= LastRow
-                && Column < other.Column + other.ColumnSpan && other.Column < Column + ColumnSpan;
-        }
 
         public TableCell MovedUp(uint rows)
         {
@@ -42,29 +36,6 @@ namespace QuestPDF.Elements
     {
         public readonly List<double> Columns = new List<double>();
         public readonly List<TableCell> Cells = new List<TableCell>();
-
-        /// <summary>
-        /// Puts each cell given no row into the row of the cell before it, or lower, at the first
-        /// row where it overlaps no earlier cell.
-        /// </summary>
-        public void PlaceCellsWithoutRow()
-        {
-            uint row = 1;
-            for (var i = 0; i < Cells.Count; i++)
-            {
-                var cell = Cells[i];
-                if (cell.Row == 0)
-                {
-                    cell.Row = row;
-                    while (Cells.Take(i).Any(cell.Overlaps))
-                    {
-                        cell.Row++;
-                    }
-                }
-
-                row = cell.Row;
-            }
-        }
 
         public override XSize Measure(LayoutContext context, double width)
         {

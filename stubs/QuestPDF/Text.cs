@@ -31,9 +31,6 @@ namespace QuestPDF.Elements
 
         public readonly List<TextSpan> Spans = new List<TextSpan>();
 
-        // The last layout, reused while the width and style stay the same (not with page numbers).
-        private (double Width, TextStyle Style, List<Line> Lines) cache;
-
         private sealed class Piece
         {
             public string Text;
@@ -74,12 +71,6 @@ namespace QuestPDF.Elements
 
         private List<Line> Layout(LayoutContext context, double width)
         {
-            var reusable = Spans.All(span => !span.IsPageNumber);
-            if (reusable && cache.Lines != null && cache.Width == width && cache.Style == context.DefaultStyle)
-            {
-                return cache.Lines;
-            }
-
             var lines = new List<Line> { new Line() };
             foreach (var span in Spans)
             {
@@ -93,10 +84,6 @@ namespace QuestPDF.Elements
             }
 
             TrimEnd(lines[lines.Count - 1]);
-            if (reusable)
-            {
-                cache = (width, context.DefaultStyle, lines);
-            }
 
             return lines;
         }

@@ -35,8 +35,10 @@ namespace VELMETIX.Tests.Printing
                 "Integrity period (мс) 1000", "Is buffered Нет", "Buffer time (мс) 50", "Configuration revision 1",
                 "Sequence number Да Data change Да", "Report timestamp Да Quality change Нет", "Config version Да",
                 "Название отчёта: brcbTrips", "Is buffered Да",
+                "Goose Control Blocks", "GOOSE: gcbEvents", "GoCB reference R1LD0/LLN0$GO$gcbEvents", "Data set name Events", "Подписчики R2",
+                "IDE: R2", "GOOSE: gcbTrips",
                 "Goose Matrix", "GoIn1", "R2LD0/PTRC1.Tr.general", "R1LD0/GGIO1.Ind1.stVal", "GoIn2", "R1LD0/GGIO1.Ind2",
-                "Goose подписки", "R1LD0/LLN0$GO$gcbEvents", "R2LD0/LLN0$GO$gcbTrips", "Page 4"
+                "Goose подписки", "R1LD0/LLN0$GO$gcbEvents", "R2LD0/LLN0$GO$gcbTrips", "Page 5"
             };
             var position = 0;
             foreach (var piece in expected)
@@ -63,6 +65,23 @@ namespace VELMETIX.Tests.Printing
         }
 
         [Fact]
+        public async Task GooseControlBlocksAreListedWithTheirDataSetsAndSubscribers()
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, File.ReadAllText(TestProject.SamplePath).Replace(
+                "<GSEControl name=\"gcbEvents\"",
+                "<GSEControl name=\"gcbMeas\" datSet=\"Measurements\"><IEDName name=\"R2\" /><IEDName name=\"R3\" /></GSEControl><GSEControl name=\"gcbEvents\""));
+            var container = TestProject.Open(path);
+
+            var text = await Print(container.ResolveType<IVelmetixProject>(), PdfBuilderMask.Gooses, PdfBuilderMask.Default, false, container.ResolveType<IPdfService>());
+
+            Assert.Equal(
+                "Goose Control BlocksIDE: R1GOOSE: gcbMeasПараметр ЗначениеGoCB reference R1LD0/LLN0$GO$gcbMeasData set name MeasurementsПодписчики R2, R3"
+                + "GOOSE: gcbEventsПараметр ЗначениеGoCB reference R1LD0/LLN0$GO$gcbEventsData set name EventsПодписчики R2Page 1",
+                text.Trim('\f'));
+        }
+
+        [Fact]
         public async Task EmptySectionsDrawNoRows()
         {
             var container = TestProject.Open();
@@ -75,7 +94,7 @@ namespace VELMETIX.Tests.Printing
 
             var text = await Print(project, AllSections, AllSections, true, container.ResolveType<IPdfService>());
 
-            Assert.Equal("DATA SETsIDE: R1IDE: R2Page 1Report control blocksPage 2Goose MatrixPage 3Goose подпискиPage 4", text.Trim('\f').Replace("\f", string.Empty));
+            Assert.Equal("DATA SETsIDE: R1IDE: R2Page 1Report control blocksPage 2Goose Control BlocksIDE: R1IDE: R2Page 3Goose MatrixPage 4Goose подпискиPage 5", text.Trim('\f').Replace("\f", string.Empty));
         }
     }
 }
