@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using VELMETIX.Infrastructure.Global.Common;
 using VELMETIX.Infrastructure.Global.IoC;
+using VELMETIX.Infrastructure.Global.Logging;
 using VELMETIX.Infrastructure.Global.Services;
 using VELMETIX.Model.Infrastructure.Elements;
 using VELMETIX.Model.Infrastructure.Project;
@@ -34,12 +35,14 @@ namespace VELMETIX
         private readonly IDataSetsValidationService _dataSetsValidationService;
         private readonly IInjectionContainer _injectionContainer;
         private readonly IUserInteractionService _userInteractionService;
+        private readonly ILoggingService _loggingService;
         private readonly UiEntityIdentifier _printTabOwner = new UiEntityIdentifier(Guid.NewGuid(), null);
 
         public MainWindowViewModel(IVelmetixProject velmetixProject, ITreeManagementService treeManagementService,
             ITabManagementService tabManagementService, IUserInterfaceComposingService userInterfaceComposingService,
             IUiFromModelElementRegistryService uiFromModelElementRegistryService, IDataSetsValidationService dataSetsValidationService,
-            IInjectionContainer injectionContainer, IUserInteractionService userInteractionService, ICommandFactory commandFactory)
+            IInjectionContainer injectionContainer, IUserInteractionService userInteractionService, ICommandFactory commandFactory,
+            ILoggingService loggingService)
         {
             _velmetixProject = velmetixProject;
             Tree = treeManagementService;
@@ -49,6 +52,7 @@ namespace VELMETIX
             _dataSetsValidationService = dataSetsValidationService;
             _injectionContainer = injectionContainer;
             _userInteractionService = userInteractionService;
+            _loggingService = loggingService;
 
             OpenProjectCommand = commandFactory.CreatePresentationCommand(OnOpenProject);
             SaveProjectCommand = commandFactory.CreatePresentationCommand(() => _velmetixProject.Save(_velmetixProject.FilePath));
@@ -75,8 +79,9 @@ namespace VELMETIX
         public ICommand ReadFromDevicesCommand { get; }
 
         /// <summary>
-        /// Loads the project, validates each device's data sets and hands every element to the
-        /// user interface services registered for its ElementName, under the project's root item.
+        /// Loads the project, validates each device's data sets (a failure is logged and leaves the
+        /// entries in place) and hands every element to the user interface services registered for
+        /// its ElementName, under its device's item, or under the project's root item.
         /// </summary>
         public void OpenProject(string filePath)
         {
@@ -85,13 +90,24 @@ namespace VELMETIX
             var elements = new List<IModelElement>();
             _velmetixProject.GetAllChildrenOfType(ref elements);
             foreach (var device in elements.OfType<IDevice>())
-                _dataSetsValidationService.ValidateDataSetsOfDevice(device);
+            {
+                try
+                {
+                    _dataSetsValidationService.ValidateDataSetsOfDevice(device);
+                }
+                catch (Exception ex)
+                {
+                    _loggingService.LogMessage($"Ошибка проверки наборов данных устройства {device.Name}: {ex.Message}", SeverityEnum.Error);
+                }
+            }
 
             var root = Tree.AddRootItem(Path.GetFileNameWithoutExtension(filePath));
+            var deviceItems = elements.OfType<IDevice>().ToDictionary(d => d, d => Tree.AddCaptionItem(d.Name, root));
             foreach (var element in elements)
             {
+                var device = element as IDevice ?? element.GetFirstParentOfType<IDevice>();
                 foreach (var service in _uiFromModelElementRegistryService.GetServices(element.ElementName))
-                    service.HandleModelElement(element, root, element.ElementName);
+                    service.HandleModelElement(element, device == null ? root : deviceItems[device], element.ElementName);
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using VELMETIX.Infrastructure.Global.Common;
 using VELMETIX.Model.Infrastructure.Project;
@@ -6,6 +7,7 @@ using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Saving;
 using VELMETIX.Modules.Device.Infrastructure.Services;
 using VELMETIX.Modules.IEC103.Infrastructure.Keys;
+using VELMETIX.Modules.IEC103.Infrastructure.Model;
 using VELMETIX.Modules.IEC103.Infrastructure.Services;
 
 namespace VELMETIX.Modules.IEC103.Model.Services
@@ -16,17 +18,15 @@ namespace VELMETIX.Modules.IEC103.Model.Services
     /// </summary>
     public class Iec103SavingService : IDeviceElementSavingService
     {
-        private readonly IIEC103ModelService _iec103ModelService;
         private readonly IIEC103FtpService _iec103FtpService;
         private readonly ISclCommunicationModelService _communicationModelService;
         private readonly IDeviceWarningsService _deviceWarningsService;
         private readonly IVelmetixProject _velmetixProject;
 
-        public Iec103SavingService(IIEC103ModelService iec103ModelService, IIEC103FtpService iec103FtpService,
+        public Iec103SavingService(IIEC103FtpService iec103FtpService,
             ISclCommunicationModelService communicationModelService, IDeviceWarningsService deviceWarningsService,
             IVelmetixProject velmetixProject)
         {
-            _iec103ModelService = iec103ModelService;
             _iec103FtpService = iec103FtpService;
             _communicationModelService = communicationModelService;
             _deviceWarningsService = deviceWarningsService;
@@ -37,7 +37,10 @@ namespace VELMETIX.Modules.IEC103.Model.Services
 
         public async Task<OperationResult> Save(IDevice device)
         {
-            var config = _iec103ModelService.GetConfiguration(_velmetixProject, device);
+            // Only a configuration the project holds is written: a device without one keeps its own.
+            var config = _velmetixProject.ChildModelElements.OfType<IIEC103Configuration>().FirstOrDefault(c => c.DeviceOwnerName == device.Name);
+            if (config == null)
+                return OperationResult.SucceedResult;
             var result = await _iec103FtpService.SaveConfig(config, _communicationModelService.GetIpOfDevice(device.Name, _velmetixProject));
             if (result.IsSucceed)
                 _deviceWarningsService.RemoveWarningOfDevice(device.DeviceGuid, IEC103Keys.Warnings.IEC103Saved);

@@ -115,9 +115,8 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             if (deviceWarningsChanged.DeviceGuid != _device.DeviceGuid)
                 return;
             // The collection is rebuilt from the registered warnings on every event.
-            // IsIec103Warning is only ever set to true here and is never reset when the warnings
-            // clear.
             WarningsCollection.Clear();
+            IsIec103Warning = false;
 
             if (_deviceWarningsService.GetIsDeviceWarningRegistered(_device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError))
             {

@@ -36,6 +36,13 @@ namespace VELMETIX.Presentation.Services
             return root.Identifier;
         }
 
+        public UiEntityIdentifier AddCaptionItem(string caption, UiEntityIdentifier parent)
+        {
+            var item = new TreeItem(new UiEntityIdentifier(Guid.NewGuid(), parent), caption);
+            AllItems(RootItems).First(i => i.Identifier == parent).Children.Add(item);
+            return item.Identifier;
+        }
+
         public UiEntityIdentifier AddTreeItem(VelmetixNavigationParameters parameters, string viewName, UiEntityIdentifier parent)
         {
             var view = _injectionContainer.ResolveType<object>(viewName) as FrameworkElement;

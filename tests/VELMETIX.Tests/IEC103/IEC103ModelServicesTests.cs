@@ -84,9 +84,12 @@ namespace VELMETIX.Tests.IEC103
             var readerProject = reader.ResolveType<IVelmetixProject>();
             var loader = reader.ResolveAll(typeof(IDeviceElementLoadingService)).OfType<IEC103DeviceLoader>().Single();
             readerProject.ChildModelElements.Remove(readerProject.ChildModelElements.OfType<IIEC103Configuration>().Single());
+            var readerWarnings = reader.ResolveType<IDeviceWarningsService>();
+            readerWarnings.SetWarningOfDevice(readerProject.Device("R1").DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError, "not read");
             var loaded = await loader.Load(readerProject.Device("R1"));
 
             Assert.True(loaded.IsSucceed, loaded.Error);
+            Assert.False(readerWarnings.GetIsDeviceWarningRegistered(readerProject.Device("R1").DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
             var config = readerProject.ChildModelElements.OfType<IIEC103Configuration>().Single();
             Assert.Equal(("R1", 7, Parity.Even, 3), (config.DeviceOwnerName, config.Calink, config.ReceiverTransmitter.Value.Parity, config.DataBlockList.Count() + config.CommandData.Count()));
         }
@@ -102,7 +105,7 @@ namespace VELMETIX.Tests.IEC103
             container.ResolveType<IGlobalEventsService>().Subscribe<DeviceWarningsChanged>(e => heard.Add(e.DeviceGuid));
 
             var loaded = await container.ResolveAll(typeof(IDeviceElementLoadingService)).Cast<IDeviceElementLoadingService>().Single().Load(r2);
-            var saved = await container.ResolveAll(typeof(IDeviceElementSavingService)).OfType<Iec103SavingService>().Single().Save(r2);
+            var saved = await container.ResolveAll(typeof(IDeviceElementSavingService)).OfType<Iec103SavingService>().Single().Save(project.Device("R1"));
 
             Assert.False(loaded.IsSucceed);
             Assert.False(saved.IsSucceed);
@@ -111,6 +114,20 @@ namespace VELMETIX.Tests.IEC103
             Assert.True(warnings.GetIsDeviceWarningRegistered(r2.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
             Assert.Contains(loaded.Error, warnings.GetWarningMassage(r2.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
             Assert.Equal(new[] { r2.DeviceGuid }, heard);
+        }
+
+        [Fact]
+        public async Task DeviceWithoutAConfigurationInTheProjectIsLeftAlone()
+        {
+            using var ftp = new FtpServer();
+            var container = TestProject.Open();
+            var project = container.ResolveType<IVelmetixProject>();
+
+            var saved = await container.ResolveAll(typeof(IDeviceElementSavingService)).OfType<Iec103SavingService>().Single().Save(project.Device("R2"));
+
+            Assert.True(saved.IsSucceed);
+            Assert.False(File.Exists(Path.Combine(ftp.Folder, IEC103FtpService.ConfigFileName)));
+            Assert.Equal(new[] { "R1" }, project.ChildModelElements.OfType<IIEC103Configuration>().Select(c => c.DeviceOwnerName));
         }
 
         [Fact]

@@ -122,6 +122,9 @@ namespace VELMETIX.Tests.IEC103
             warnings.SetWarningOfDevice(r1.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError, "R1 not read");
             Assert.True(item.IsIec103Warning);
             Assert.Equal(new[] { "R1 not read" }, item.WarningsCollection);
+            warnings.RemoveWarningOfDevice(r1.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError);
+            Assert.False(item.IsIec103Warning);
+            warnings.SetWarningOfDevice(r1.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError, "R1 not read");
 
             Assert.True(item.NavigateToDetailsCommand.CanExecute(null));
             item.NavigateToDetailsCommand.Execute(null);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -49,13 +50,41 @@ namespace VELMETIX.Tests.Start
             var project = container.ResolveType<IVelmetixProject>();
             var tree = (PresentationContainer.RecordedTree)container.ResolveType<ITreeManagementService>();
             Assert.Equal(path, project.FilePath);
+            Assert.Equal(new[] { ("R1", tree.Root), ("R2", tree.Root) }, tree.Captions.Select(c => (c.Caption, c.Identifier.Parent)));
             Assert.Equal(new[] { project.Device("R1"), project.Device("R2") },
                 tree.Added.Select(a => a.Parameters.GetParameterByName<IDevice>("IED")));
-            Assert.All(tree.Added, a => Assert.Equal((IEC103Keys.Presentation.IEC103TreeItemView, tree.Root), (a.ViewName, a.Parent)));
+            Assert.Equal(tree.Captions.Select(c => c.Identifier), tree.Added.Select(a => a.Parent));
+            Assert.All(tree.Added, a => Assert.Equal(IEC103Keys.Presentation.IEC103TreeItemView, a.ViewName));
             var fcdas = new List<IFcda>();
             project.GetAllChildrenOfType(ref fcdas);
             Assert.Equal(5, fcdas.Count);
             Assert.All(fcdas, f => Assert.Equal(string.Empty, f.Prefix));
+        }
+
+        [Fact]
+        public void DataSetMemberWithoutItsAttributeIsLoggedAndTheProjectOpens()
+        {
+            var container = PresentationContainer.Open();
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, File.ReadAllText(TestProject.SamplePath).Replace("doName=\"Ind2\" fc=", "doName=\"Ind2\" daName=\"q\" fc="));
+            var log = new StringWriter();
+            var listener = new TextWriterTraceListener(log);
+            Trace.Listeners.Add(listener);
+            try
+            {
+                container.ResolveType<MainWindowViewModel>().OpenProject(path);
+            }
+            finally
+            {
+                Trace.Listeners.Remove(listener);
+            }
+
+            var project = container.ResolveType<IVelmetixProject>();
+            var events = new List<IDataSet>();
+            project.Device("R1").GetAllChildrenOfType(ref events);
+            Assert.Equal(new[] { "LD0/GGIO1.Ind1.stVal", "LD0/GGIO1.Ind2.q" }, events.Single(d => d.Name == "Events").FcdaList.Select(f => f.FullName));
+            Assert.Contains("Error: Ошибка проверки наборов данных устройства R1", log.ToString());
+            Assert.Equal(2, ((PresentationContainer.RecordedTree)container.ResolveType<ITreeManagementService>()).Added.Count);
         }
 
         [Fact]

@@ -74,12 +74,21 @@ namespace VELMETIX.Tests.Support
             public List<(string ViewName, VelmetixNavigationParameters Parameters, UiEntityIdentifier Parent)> Added { get; } =
                 new List<(string, VelmetixNavigationParameters, UiEntityIdentifier)>();
 
+            public List<(string Caption, UiEntityIdentifier Identifier)> Captions { get; } = new List<(string, UiEntityIdentifier)>();
+
             public UiEntityIdentifier Root { get; private set; }
 
             public UiEntityIdentifier AddRootItem(string caption)
             {
                 Added.Clear();
+                Captions.Clear();
                 return Root = new UiEntityIdentifier(Guid.NewGuid(), null);
+            }
+
+            public UiEntityIdentifier AddCaptionItem(string caption, UiEntityIdentifier parent)
+            {
+                Captions.Add((caption, new UiEntityIdentifier(Guid.NewGuid(), parent)));
+                return Captions[Captions.Count - 1].Identifier;
             }
 
             public UiEntityIdentifier AddTreeItem(VelmetixNavigationParameters parameters, string viewName, UiEntityIdentifier parent)

@@ -11,8 +11,8 @@ using VELMETIX.Modules.IEC103.Infrastructure.Services;
 namespace VELMETIX.Modules.IEC103.Model.Services.Loaders
 {
     /// <summary>
-    /// Reads the device's configuration into the project; a failed read leaves the project as it
-    /// was and sets the IEC103LoadingError warning.
+    /// Reads the device's configuration into the project and clears the IEC103LoadingError warning;
+    /// a failed read leaves the project as it was and sets that warning.
     /// </summary>
     public class IEC103DeviceLoader : IDeviceElementLoadingService
     {
@@ -37,7 +37,10 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Loaders
         {
             var result = await _iec103FtpService.GetConfig(device.Name, _communicationModelService.GetIpOfDevice(device.Name, _velmetixProject));
             if (result.IsSucceed)
+            {
                 _iec103ModelService.SetConfiguration(_velmetixProject, result.Item, device);
+                _deviceWarningsService.RemoveWarningOfDevice(device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError);
+            }
             else
                 _deviceWarningsService.SetWarningOfDevice(device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError,
                     $"IEC103 конфигурация не прочитана из устройства: {result.Error}");

@@ -14,6 +14,11 @@ namespace VELMETIX.Presentation.Infrastructure.Services
         UiEntityIdentifier AddRootItem(string caption);
 
         /// <summary>
+        /// Adds an item showing the caption below parent.
+        /// </summary>
+        UiEntityIdentifier AddCaptionItem(string caption, UiEntityIdentifier parent);
+
+        /// <summary>
         /// Adds the view registered under viewName below parent; its view model is navigated to
         /// with the parameters and the new item's identifier.
         /// </summary>
