@@ -84,7 +84,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services
             return new ChildModelsList<IIEC103Configuration>(project, new[] { IEC103Keys.Model.IEC103ConfigurationModelKey });
         }
 
-        private static IIEC103Configuration FindConfiguration(IVelmetixProject project, string deviceOwnerName)
+        internal static IIEC103Configuration FindConfiguration(IVelmetixProject project, string deviceOwnerName)
         {
             return Configurations(project).FirstOrDefault(c => c.DeviceOwnerName == deviceOwnerName);
         }

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading.Tasks;
 using VELMETIX.Infrastructure.Global.Common;
 using VELMETIX.Model.Infrastructure.Project;
@@ -7,7 +6,6 @@ using VELMETIX.Modules.Device.Infrastructure.Model;
 using VELMETIX.Modules.Device.Infrastructure.Saving;
 using VELMETIX.Modules.Device.Infrastructure.Services;
 using VELMETIX.Modules.IEC103.Infrastructure.Keys;
-using VELMETIX.Modules.IEC103.Infrastructure.Model;
 using VELMETIX.Modules.IEC103.Infrastructure.Services;
 
 namespace VELMETIX.Modules.IEC103.Model.Services
@@ -38,7 +36,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services
         public async Task<OperationResult> Save(IDevice device)
         {
             // Only a configuration the project holds is written: a device without one keeps its own.
-            var config = _velmetixProject.ChildModelElements.OfType<IIEC103Configuration>().FirstOrDefault(c => c.DeviceOwnerName == device.Name);
+            var config = IEC103ModelService.FindConfiguration(_velmetixProject, device.Name);
             if (config == null)
                 return OperationResult.SucceedResult;
             var result = await _iec103FtpService.SaveConfig(config, _communicationModelService.GetIpOfDevice(device.Name, _velmetixProject));
