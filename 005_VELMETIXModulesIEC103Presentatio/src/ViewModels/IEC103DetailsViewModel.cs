@@ -370,7 +370,14 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // An empty selection means the user cancelled the dialog, so nothing is exported.
             if (!path.Any())
                 return;
-            _cfgExportService.Export(_iec103ConfigurationViewModel, path.GetFirstValue());
+            try
+            {
+                _cfgExportService.Export(_iec103ConfigurationViewModel, path.GetFirstValue());
+            }
+            catch (Exception ex)
+            {
+                _loggingService.LogMessage($"Ошибка экспорта конфигурации IEC103 {ex.Message}", SeverityEnum.Error);
+            }
         }
 
         /// <summary>
@@ -385,8 +392,15 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
                 return;
             // The CFG import receives the version of the current view model, not the firmware
             // version read from the device identifier.
-            Iec103ConfigurationViewModel =
-                _cfgExportService.Import(fileInfo.GetFirstValue().FullName, _iec103ConfigurationViewModel.Version, _deviceIdentifier);
+            try
+            {
+                Iec103ConfigurationViewModel =
+                    _cfgExportService.Import(fileInfo.GetFirstValue().FullName, _iec103ConfigurationViewModel.Version, _deviceIdentifier);
+            }
+            catch (Exception ex)
+            {
+                _loggingService.LogMessage($"Ошибка импорта конфигурации IEC103 {ex.Message}", SeverityEnum.Error);
+            }
         }
 
         /// <summary>
@@ -402,7 +416,15 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
                 return;
             // The configuration is serialized from the view model on screen, unsaved edits
             // included.
-            await FileHelper.WriteFileAsync(_configurationManager.SerializeViewModel(Iec103ConfigurationViewModel), path);
+            try
+            {
+                await FileHelper.WriteFileAsync(_configurationManager.SerializeViewModel(Iec103ConfigurationViewModel), path);
+            }
+            catch (Exception ex)
+            {
+                // An async void handler has no caller that could catch the exception.
+                _loggingService.LogMessage($"Ошибка экспорта конфигурации IEC103 {ex.Message}", SeverityEnum.Error);
+            }
         }
 
         /// <summary>
@@ -417,8 +439,15 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
                 return;
             // The imported file is read against the firmware version of the current device and
             // replaces the view model. Saving it to the device is a separate step.
-            var model = _configurationManager.DeserializeViewModel(fileInfo.GetFirstValue().FullName, _deviceIdentifier.LogicFirmwareVersion);
-            Iec103ConfigurationViewModel = model;
+            try
+            {
+                var model = _configurationManager.DeserializeViewModel(fileInfo.GetFirstValue().FullName, _deviceIdentifier.LogicFirmwareVersion);
+                Iec103ConfigurationViewModel = model;
+            }
+            catch (Exception ex)
+            {
+                _loggingService.LogMessage($"Ошибка импорта конфигурации IEC103 {ex.Message}", SeverityEnum.Error);
+            }
         }
 
         #endregion

@@ -47,7 +47,7 @@ namespace VELMETIX.Modules.Device.Presentation.Services
             foreach (var deviceMask in builderMasks)
             {
                 var builders = _injectionContainer.ResolveAll(typeof(IPdfBuilder)).Cast<IPdfBuilder>()
-                    .OrderBy(x => x.Priority)
+                    .OrderByDescending(x => x.Priority)
                     .Where(x => (x.BuilderMask & deviceMask.Item2) != 0)
                     .ToList();
 

@@ -50,14 +50,15 @@ namespace VELMETIX.Tests.IEC103
         }
 
         [Fact]
-        public void ShortRowsAreDroppedAndBracketsAreTrimmedNotTheValues()
+        public void ShortRowsFailTheParseAndBracketsAreTrimmedNotTheValues()
         {
-            var config = new Iiec103ToModelParser().Parse("#Dev(vDev)\nCAASDU( 12 )\nASDU(1 10 3 160 20 1 0 1)\nASDU(20 200 0 162 40 0 0 1)\n");
+            var config = new Iiec103ToModelParser().Parse("#Dev(vDev)\nCAASDU( 12 )\n");
 
             Assert.Equal("vDev", config.DeviceType);
             Assert.Equal(12, config.GeneralAddressASDU);
-            Assert.Empty(config.DataBlockList);
-            Assert.Empty(config.CommandData);
+            var error = Assert.Throws<Exception>(() => new Iiec103ToModelParser().Parse("#Dev(vDev)\nASDU(1 10 3 160 20 1 0 1)\n"));
+            Assert.Equal("ASDU(1 10 3 160 20 1 0 1)", error.Message);
+            Assert.Throws<IndexOutOfRangeException>(() => new Iiec103ToModelParser().Parse("#Dev(vDev)\nASDU(20 200 0 162 40 0 0 1)\n"));
         }
 
         [Fact]

@@ -35,7 +35,7 @@ namespace VELMETIX.Tests.IEC103
             Assert.Equal((true, 35, AnalogTypes.T3A, true, 10, "Ia"), (analog.IsUse, analog.InfoNumber, analog.Type, analog.IsSigned, analog.Scaling, analog.ShortDescription));
             Assert.Equal(new[] { 200, 201, 300 }, editor.CommandDataBlockViewModel.Select(c => c.CommandAddress));
             Assert.Equal((true, 1, "Сброс индикации"), (editor.CommandDataBlockViewModel[0].IsUse, editor.CommandDataBlockViewModel[0].Control, editor.CommandDataBlockViewModel[0].Description));
-            Assert.False(editor.CommandDataBlockViewModel[2].IsUse);
+            Assert.Equal((true, 2), (editor.CommandDataBlockViewModel[2].IsUse, editor.CommandDataBlockViewModel[2].Control));
 
             editor.DiscreteDataBlockViewModel[1].FunctionType = 170;
             editor.CommandDataBlockViewModel[0].Control = 2;
@@ -45,7 +45,7 @@ namespace VELMETIX.Tests.IEC103
             Assert.Equal(new[] { (0, 160, true), (1, 170, false) }, back.DataBlockList.OfType<IDiscreteDataBlock>().Select(d => (d.BitNumber, d.FunctionType, d.IsUse)));
             var analogBack = Assert.Single(back.DataBlockList.OfType<IAnalogDataBlock>());
             Assert.Equal((ASDUType.T3A, 1, 10, 2), (analogBack.Type, analogBack.IsSigned, analogBack.Scaling, analogBack.WordCount));
-            Assert.Equal(new[] { (200, 1), (300, 0) }, back.CommandData.Select(c => (c.CommandAddress, c.Control)));
+            Assert.Equal(new[] { (200, 1), (300, 1) }, back.CommandData.Select(c => (c.CommandAddress, c.Control)));
         }
 
         [Fact]

@@ -29,15 +29,15 @@ namespace VELMETIX.Tests.Printing
 
             string[] expected =
             {
-                "DATA SETs", "IDE: R1", "Data Set: Measurements", "Logical Device", "R1LD0 MMXU1 TotW db", "R1LD0 GGIO1 Ind1 stVal",
-                "Data Set: Events", "R1LD0 GGIO1 Ind2", "IDE: R2", "Data Set: Trips", "R2LD0 PTRC1 Tr general",
+                "Goose Matrix", "GoIn1", "R2LD0/PTRC1.Tr.general", "R1LD0/GGIO1.Ind1.stVal", "GoIn2", "R1LD0/GGIO1.Ind2",
+                "Goose Control Blocks", "GOOSE: gcbEvents", "GoCB reference R1LD0/LLN0$GO$gcbEvents", "Data set name Events", "Подписчики R2",
+                "IDE: R2", "GOOSE: gcbTrips",
                 "Report control blocks", "Название отчёта: urcbMeas", "Data set name Measurements", "Report enable max 5",
                 "Integrity period (мс) 1000", "Is buffered Нет", "Buffer time (мс) 50", "Configuration revision 1",
                 "Sequence number Да Data change Да", "Report timestamp Да Quality change Нет", "Config version Да",
                 "Название отчёта: brcbTrips", "Is buffered Да",
-                "Goose Control Blocks", "GOOSE: gcbEvents", "GoCB reference R1LD0/LLN0$GO$gcbEvents", "Data set name Events", "Подписчики R2",
-                "IDE: R2", "GOOSE: gcbTrips",
-                "Goose Matrix", "GoIn1", "R2LD0/PTRC1.Tr.general", "R1LD0/GGIO1.Ind1.stVal", "GoIn2", "R1LD0/GGIO1.Ind2",
+                "DATA SETs", "IDE: R1", "Data Set: Measurements", "Logical Device", "R1LD0 MMXU1 TotW db", "R1LD0 GGIO1 Ind1 stVal",
+                "Data Set: Events", "R1LD0 GGIO1 Ind2", "IDE: R2", "Data Set: Trips", "R2LD0 PTRC1 Tr general",
                 "Goose подписки", "R1LD0/LLN0$GO$gcbEvents", "R2LD0/LLN0$GO$gcbTrips", "Page 5"
             };
             var position = 0;
@@ -94,7 +94,7 @@ namespace VELMETIX.Tests.Printing
 
             var text = await Print(project, AllSections, AllSections, true, container.ResolveType<IPdfService>());
 
-            Assert.Equal("DATA SETsIDE: R1IDE: R2Page 1Report control blocksPage 2Goose Control BlocksIDE: R1IDE: R2Page 3Goose MatrixPage 4Goose подпискиPage 5", text.Trim('\f').Replace("\f", string.Empty));
+            Assert.Equal("Goose MatrixPage 1Goose Control BlocksIDE: R1IDE: R2Page 2Report control blocksPage 3DATA SETsIDE: R1IDE: R2Page 4Goose подпискиPage 5", text.Trim('\f').Replace("\f", string.Empty));
         }
     }
 }

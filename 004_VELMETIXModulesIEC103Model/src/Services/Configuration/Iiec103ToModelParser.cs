@@ -174,10 +174,10 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 return false;
 
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
-            // A line with fewer than ten fields is reported as handled but adds no row, so it is
-            // dropped silently instead of throwing.
+            // A line with fewer than ten fields is not taken here, so the parse fails on it
+            // instead of dropping the row.
             if (param.Length < 10)
-                return true;
+                return false;
 
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 

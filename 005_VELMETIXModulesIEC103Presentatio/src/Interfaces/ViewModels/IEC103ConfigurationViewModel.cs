@@ -98,13 +98,9 @@ namespace VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels
             get { return _calink; }
             set
             {
-                // Zero or negative becomes 1, but without a change notification, so a bound view
-                // can still show the rejected value.
+                // Zero or negative becomes 1.
                 if (value <= 0)
-                {
-                    _calink = 1;
-                    return;
-                }
+                    value = 1;
 
                 SetProperty(ref _calink, value);
             }

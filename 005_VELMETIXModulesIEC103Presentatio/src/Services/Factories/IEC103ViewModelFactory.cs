@@ -150,22 +150,19 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                 var viewModel = configurationViewModel.CommandDataBlockViewModel.FirstOrDefault(vm => vm.CommandAddress == model.CommandAddress);
                 if (viewModel == null)
                 {
-                    // A saved command unknown to the current map is still shown, carrying only its
-                    // address, so it is not silently lost.
+                    // A saved command unknown to the current map is still shown, with its saved
+                    // settings, so it is not silently lost.
                     viewModel = new CommandDataBlockViewModel();
                     viewModel.CommandAddress = model.CommandAddress;
                     configurationViewModel.CommandDataBlockViewModel.Add(viewModel);
                 }
-                else
-                {
-                    // The view model's Control is one higher than the stored value, so a stored 0
-                    // shows as 1; the reverse conversion must subtract one.
-                    viewModel.Control = model.Control + 1;
-                    viewModel.InfoNumber = model.InfoNumber;
-                    viewModel.IsUse = model.IsUse;
-                    viewModel.FunctionType = model.FunctionType;
-                    viewModel.Type = (CommandTypes)model.Type;
-                }
+                // The view model's Control is one higher than the stored value, so a stored 0
+                // shows as 1; the reverse conversion must subtract one.
+                viewModel.Control = model.Control + 1;
+                viewModel.InfoNumber = model.InfoNumber;
+                viewModel.IsUse = model.IsUse;
+                viewModel.FunctionType = model.FunctionType;
+                viewModel.Type = (CommandTypes)model.Type;
             }
         }
 

@@ -70,7 +70,8 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels.DataViewModels
             {
                 // Keeps the display text in step with the flag: true gives "+/-", false gives "+".
                 this.SignedInfo = (value) ? "+/-" : "+";
-                this._isSigned = value;
+                base.SetProperty<bool>(ref this._isSigned, value);
+                base.OnPropertyChanged(nameof(SignedInfo));
             }
         }
 
