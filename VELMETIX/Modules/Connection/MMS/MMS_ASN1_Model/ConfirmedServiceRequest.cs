@@ -328,8 +328,8 @@ public partial class ConfirmedServiceRequest : IASN1PreparedElement {
     }
 
     /// <summary>
-    /// Reads the flag that only selectDeleteVariableAccess sets to true in the code shown. Every
-    /// other select method here clears it.
+    /// Reads the flag that only selectDeleteVariableAccess sets to true. Every other
+    /// select method clears it.
     /// </summary>
     public bool isDeleteVariableAccessSelected() {
         return this.deleteVariableAccess_selected;
@@ -948,8 +948,8 @@ public partial class ConfirmedServiceRequest : IASN1PreparedElement {
     }
 
     /// <summary>
-    /// Reads only the deleteNamedType flag. Among the methods shown, every select clears it, and
-    /// none sets it to true.
+    /// Reads only the deleteNamedType flag. Every select method clears it, and none
+    /// sets it to true.
     /// </summary>
     public bool isDeleteNamedTypeSelected() {
         return this.deleteNamedType_selected;

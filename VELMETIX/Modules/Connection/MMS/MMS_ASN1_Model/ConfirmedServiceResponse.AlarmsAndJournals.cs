@@ -114,7 +114,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
 
 		/// <summary>
 		/// Reads only the flag, so true can come with a null response. Any other select method
-		/// shown turns this back to false.
+		/// turns this back to false.
 		/// </summary>
 		public bool isAcknowledgeEventNotificationSelected(){
 			return acknowledgeEventNotification_selected;
@@ -432,7 +432,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
 		}
 
 		/// <summary>
-		/// Becomes false after any other select method shown, because each of them clears
+		/// Becomes false after any other select method, because each of them clears
 		/// readJournal_selected.
 		/// </summary>
 		public bool isReadJournalSelected(){
@@ -744,7 +744,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
 		}
 
 		/// <summary>
-		/// Any other select method shown sets this back to false.
+		/// Any other select method sets this back to false.
 		/// </summary>
 		public bool isReportJournalStatusSelected(){
 			return reportJournalStatus_selected;
@@ -952,7 +952,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
 		}
 
 		/// <summary>
-		/// Every select method shown sets deleteJournal_selected to false, so after any of them
+		/// Every other select method sets deleteJournal_selected to false, so after any of them
 		/// runs this returns false.
 		/// </summary>
 		public bool isDeleteJournalSelected(){

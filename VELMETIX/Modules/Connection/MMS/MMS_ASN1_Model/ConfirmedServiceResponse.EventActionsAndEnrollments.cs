@@ -533,7 +533,7 @@ public partial class ConfirmedServiceResponse : IASN1PreparedElement
 
     public bool isDefineEventEnrollmentSelected() {
         // The flag is raised only by selectDefineEventEnrollment and lowered by every other select
-        // method shown.
+        // method.
         return defineEventEnrollment_selected;
     }
 
@@ -943,8 +943,8 @@ public partial class ConfirmedServiceResponse : IASN1PreparedElement
     /** Value is VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model.GetEventEnrollmentAttributes_Response  */
 
     public bool isGetEventEnrollmentAttributesSelected() {
-        // False until selectGetEventEnrollmentAttributes is called, since none of the select
-        // methods shown here raises this flag.
+        // False until selectGetEventEnrollmentAttributes is called, since no other select
+        // method raises this flag.
         return getEventEnrollmentAttributes_selected;
     }
 }

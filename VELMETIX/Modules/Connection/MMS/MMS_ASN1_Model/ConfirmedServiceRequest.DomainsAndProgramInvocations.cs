@@ -966,8 +966,8 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 		}
 
 		/// <summary>
-		/// This reads only the reset flag. The select methods shown here lower it and never raise
-		/// it.
+		/// This reads only the reset flag. selectReset raises it and every other select method
+		/// lowers it.
 		/// </summary>
 		public bool isResetSelected()
 		{

@@ -4,12 +4,12 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 {
 	public partial class ConfirmedServiceRequest : IASN1PreparedElement
 	{
-		// The state the select and is...Selected methods of the other pieces work on, one pair
-		// per alternative in the order their clearing lists name them: the value a select method
+		// The state the select and is...Selected methods of this class work on, one pair per
+		// alternative in the order their clearing lists name them: the value a select method
 		// stores, for the alternatives that have one, and the flag it raises. Every flag is false
 		// until a select method raises it, so at first no alternative is chosen.
-		// Nothing reads the value fields yet, nor the flags of alternatives whose is...Selected
-		// method is not among the pieces; CS0414 says so for those flags.
+		// Nothing reads the value fields yet, nor the flags of alternatives that have no
+		// is...Selected method; CS0414 says so for those flags.
 #pragma warning disable CS0414
 
 		private bool status_selected = false;

@@ -468,8 +468,8 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 
 
 		/// <summary>
-		/// Every select method shown above clears loadDomainContent_selected, so this returns false
-		/// right after any of them runs.
+		/// Every select method but selectLoadDomainContent clears loadDomainContent_selected, so this
+		/// returns false right after any of them runs.
 		/// </summary>
 		public bool isLoadDomainContentSelected() {
 			return loadDomainContent_selected;

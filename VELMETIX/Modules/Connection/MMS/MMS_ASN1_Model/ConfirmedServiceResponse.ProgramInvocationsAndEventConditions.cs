@@ -23,8 +23,8 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 			// This flag has to be raised here because the list below skips the kind being
 			// selected. Without this line, no kind would be selected after the call.
 			this.kill_selected = true;
-			// This list has to name every other reply kind of the choice, including kinds such as
-			// triggerEvent that are only queried in the code shown. If a new reply kind is added,
+			// This list has to name every other reply kind of the choice, including kinds that
+			// have no select method of their own. If a new reply kind is added,
 			// its flag must be cleared here and in every other select method. One missed line lets
 			// two kinds report as selected at once.
 			this.status_selected = false;

@@ -1722,7 +1722,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 			
 		}
 		/// <summary>
-		/// Returns only the getDataExchangeAttributes flag. Each selector shown here clears it, so
+		/// Returns only the getDataExchangeAttributes flag. Each selector clears it, so
 		/// it reads false after any of them has run.
 		/// </summary>
 		public bool isGetDataExchangeAttributesSelected() { 

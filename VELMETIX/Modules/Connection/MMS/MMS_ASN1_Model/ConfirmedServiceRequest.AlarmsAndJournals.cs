@@ -1773,7 +1773,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model
 		
 		
 		 /// <summary>
-		 /// Reflects only the deleteJournal flag. Every select method shown here lowers it.
+		 /// Reflects only the deleteJournal flag. Every select method lowers it.
 		 /// </summary>
 		 public bool  isDeleteJournalSelected()
         {

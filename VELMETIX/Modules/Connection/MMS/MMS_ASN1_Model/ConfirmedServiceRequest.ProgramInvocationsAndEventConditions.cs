@@ -358,7 +358,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
            this.obtainFile_selected = true;
 
            // Every flag but obtainFile's is cleared, including those of the program-invocation
-           // services shown above.
+           // services.
            this.status_selected = false;
            this.getNameList_selected = false;
            this.identify_selected = false;
@@ -1001,7 +1001,7 @@ namespace VELMETIX.Modules.Connection.MMS.MMS_ASN1_Model{
        }
 
        /// <summary>
-       /// Reports only the flag. Every select method shown here clears it, so it is true only until
+       /// Reports only the flag. Every other select method clears it, so it is true only until
        /// one of them is called.
        /// </summary>
        public bool isTriggerEventSelected() {
