@@ -34,13 +34,13 @@ namespace VELMETIX.Modules.IEC103.Infrastructure.Keys
 
 			public static string DiscreteDataBlockModelKey
 			{
-				// Model keys identify registrations; the command key lacks the "Key" suffix the
-				// others carry, and its string matches that as it stands.
 				get { return "DiscreteDataBlockModelKey"; }
 			}
 
 			public static string CommandDataBlockModel
 			{
+				// Model keys identify registrations; the command key lacks the "Key" suffix the
+				// others carry, and its string matches that as it stands.
 				get { return "CommandDataBlockModel"; }
 			}
 		}
