@@ -19,7 +19,7 @@ namespace VELMETIX.Tests.IEC103
         public void ConfigurationToXmlAndBack()
         {
             var registry = Registry();
-            var config = new Iiec103ToModelParser().Parse(CfgParsersTests.Cfg);
+            var config = new IEC103ToModelParser().Parse(CfgParsersTests.Cfg);
             config.DeviceOwnerName = "Bay1";
 
             var xml = registry.SerializeModelElement(config, SerializingType.Full, true);
@@ -35,7 +35,7 @@ namespace VELMETIX.Tests.IEC103
             var back = registry.DeserializeModelElement<IIEC103Configuration>(XElement.Parse(xml.ToString()), true);
 
             Assert.Equal("Bay1", back.DeviceOwnerName);
-            Assert.Equal(new Iiec103ToConfigParser().Parse(config), new Iiec103ToConfigParser().Parse(back));
+            Assert.Equal(new IEC103ToConfigParser().Parse(config), new IEC103ToConfigParser().Parse(back));
             Assert.Equal(xml.ToString(), registry.SerializeModelElement(back, SerializingType.Full, true).ToString());
         }
 
@@ -43,7 +43,7 @@ namespace VELMETIX.Tests.IEC103
         public void AttributeModeLeavesChildrenOutAndAnUnknownElementIsAnError()
         {
             var registry = Registry();
-            var config = new Iiec103ToModelParser().Parse(CfgParsersTests.Cfg);
+            var config = new IEC103ToModelParser().Parse(CfgParsersTests.Cfg);
 
             Assert.Empty(registry.SerializeModelElement(config, SerializingType.Attribute, true).Elements());
             var unknown = XElement.Parse("<IEC103ConfigurationModelKey><Unknown /></IEC103ConfigurationModelKey>");

@@ -9,10 +9,11 @@ using VELMETIX.Modules.IEC103.Infrastructure.Model;
 namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 {
     /// <summary>
-    /// Current reader for the text format written by Iiec103ToConfigParser. Unlike the older
-    /// reader, it also accepts Rev( lines and requires ten-field ASDU rows.
+    /// Reads the device's plain-text configuration into a model. It has no Rev( parser and no
+    /// minimum field count for ASDU lines, so a Rev line throws, and an ASDU line with fewer than
+    /// eight fields throws an index error.
     /// </summary>
-    public class Iiec103ToModelParser : IIEC103ToModelParser
+    public class IEC103ToModelParserOld : IIEC103ToModelParser
     {
         /// <summary>
         /// Stream reader has next format
@@ -24,55 +25,54 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
         /// <returns></returns>
         public IIEC103Configuration Parse(string configuration)
         {
-            var iec103FileIsNotEmpty = false;
             IEC103Configuration iec103Configuration = new IEC103Configuration();
 
-            // A '\r' left by CRLF line endings is removed by the Trim below.
+            // Splitting on '\n' alone leaves any '\r' at the line end; the Trim below removes it
+            // so the ")" suffix checks still match.
             var lines = configuration.Split('\n');
 
             foreach (var line in lines)
             {
-                var reallineTrim = line.Trim();
+                var trimmedLine = line.Trim();
 
-                if (reallineTrim == string.Empty)
+                if (trimmedLine == string.Empty)
                     continue;
 
-                // Comment lines starting with '#' are skipped; only #Dev( is parsed among them.
-                if (reallineTrim.Contains("#Dev(") || reallineTrim.IndexOf("#", StringComparison.Ordinal) != 0)
+                // Lines starting with '#' are comments and are skipped, except the #Dev( header,
+                // which also starts with '#'.
+                if (trimmedLine.Contains("#Dev(") || trimmedLine.IndexOf("#", StringComparison.Ordinal) != 0)
                 {
-                    // Set for any non-comment line, even one that fails to parse, because the
-                    // throw below ends the parse anyway.
-                    iec103FileIsNotEmpty = true;
                     #region Parse {LineRecognizer}
 
-                    // The order matters: TryParseDataBlock must come before TryParseCommandBlock,
-                    // since both take "ASDU(" lines and the data parser declines Command rows. The
-                    // second TryParseCommandBlock call can only repeat the first result.
-                    if (TryParseDev(reallineTrim, iec103Configuration)
-                        || TryParseCalink(reallineTrim, iec103Configuration)
-                        || TryParseReceiverTransmitter(reallineTrim, iec103Configuration)
-                        || TryParseGeneralAddressASDU(reallineTrim, iec103Configuration)
-                        || TryParseSendDataPeriod(reallineTrim, iec103Configuration)
-                        || TryParseRev(reallineTrim, iec103Configuration)
-                        || TryParseDataBlock(reallineTrim, iec103Configuration)
-                        || TryParseCommandBlock(reallineTrim, iec103Configuration)
-                        || TryParseCommandBlock(reallineTrim, iec103Configuration))
+                    // Order matters: TryParseDataBlock runs before TryParseCommandBlock and
+                    // returns false for Command rows so they fall through to it. Both match the
+                    // same "ASDU(" prefix.
+                    if (TryParseDev(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseCalink(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseReceiverTransmitter(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseGeneralAddressASDU(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseSendDataPeriod(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseDataBlock(trimmedLine, iec103Configuration))
+                        continue;
+                    if (TryParseCommandBlock(trimmedLine, iec103Configuration))
                         continue;
 
-                    // An unrecognised non-comment line aborts the whole parse, with the line as
-                    // the message.
-                    throw new Exception(reallineTrim);
+                    // Any non-comment line that no parser recognises stops the whole parse; the
+                    // message is the offending line itself.
+                    throw new Exception(trimmedLine);
                     #endregion
                 }
             }
 
-            // A file with only blank or comment lines is rejected rather than returning a default
-            // model.
-            if (!iec103FileIsNotEmpty)
-                throw new Exception("Iec 103 file is empty");
-
             return iec103Configuration;
         }
+
+        
 
         private bool TryParseCalink(string configLine, IEC103Configuration config)
         {
@@ -83,6 +83,9 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
+            // Trim with a char array strips any of those characters from both ends, not the
+            // literal prefix. "CALINK(5)" gives "5"; a value that begins or ends with one of the
+            // prefix letters would also be cut.
             config.Calink = int.Parse(configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim());
             return true;
         }
@@ -96,6 +99,8 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
+            // Substring removes exactly the prefix and suffix, so a device name may contain
+            // letters that Trim(char[]) would strip.
             config.DeviceType = configLine.Substring(startString.Length, configLine.Length - startString.Length - endString.Length).Trim();
             return true;
         }
@@ -109,6 +114,8 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
+            // Fields are split on single spaces, so two spaces in a row give an empty field and
+            // Enum.Parse throws. Expected order: speed, bit rate, parity, stop bit.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
 
             config.ReceiverTransmitter.Value = new ReceiverTransmitter
@@ -148,22 +155,6 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             return true;
         }
 
-        private bool TryParseRev(string configLine, IEC103Configuration config)
-        {
-            const string startString = "Rev(";
-            const string endString = ")";
-
-            if (!configLine.StartsWith(startString)
-                || !configLine.EndsWith(endString))
-                return false;
-
-            // Trim(char[]) strips any of the characters 'R', 'e', 'v', '(' from both ends, so
-            // "Rev(2)" gives "2".
-            config.Rev = int.Parse(configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim());
-
-            return true;
-        }
-
         private bool TryParseDataBlock(string configLine, IEC103Configuration config)
         {
             const string startString = "ASDU(";
@@ -173,18 +164,20 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
+            // Field layout: type, address, count, function type, info number, periodic flag,
+            // general-interrogation flag, in-use flag.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
-            // A line with fewer than ten fields is not taken here, so the parse fails on it
-            // instead of dropping the row.
-            if (param.Length < 10)
-                return false;
-
+            // Enum.Parse accepts either the member name or its number, ignoring case; the writer
+            // emits the number.
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
+            // Command rows are left to TryParseCommandBlock.
             if (type == ASDUType.T20)
                 return false;
 
             IDataBlock row;
+            // The third field means a bit number for discrete rows and a word count for all other
+            // (analog) rows.
             if (type == ASDUType.T1D || type == ASDUType.T2D)
             {
                 row = new DiscreteDataBlock
@@ -194,12 +187,9 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             }
             else
             {
-                // Fields 8 and 9 hold scaling and signedness, which only analog rows have.
                 row = new AnalogDataBlock
                 {
-                    WordCount = int.Parse(param[2]),
-                    Scaling = int.Parse(param[8]),
-                    IsSigned = int.Parse(param[9])
+                    WordCount = int.Parse(param[2])
                 };
             }
 
@@ -207,7 +197,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             row.WordAddress = int.Parse(param[1]);
             row.FunctionType = int.Parse(param[3]);
             row.InfoNumber = int.Parse(param[4]);
-            // Flags are 0/1; any nonzero value reads as true.
+            // Flags are written as 0/1; any nonzero integer reads as true.
             row.IsPeriodicReport = Convert.ToBoolean(int.Parse(param[5]));
             row.ShouldResponseForGeneralIntegration = Convert.ToBoolean(int.Parse(param[6]));
             row.IsUse = Convert.ToBoolean(int.Parse(param[7]));
@@ -225,21 +215,19 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 
             if (!configLine.StartsWith(startString) || !configLine.EndsWith(endString)) return false;
 
-            // A command row needs at least ten fields, or reading field 9 throws.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
             if (type != ASDUType.T20) return false;
 
+            // Only fields 1, 4 and 7 are read here; fields 2, 3, 5 and 6 of a command row are
+            // ignored.
             var row = new CommandDataBlock();
             
             row.Type = type;
             row.CommandAddress = int.Parse(param[1]);
-            row.FunctionType = int.Parse(param[3]);
             row.InfoNumber = int.Parse(param[4]);
             row.IsUse = Convert.ToBoolean(int.Parse(param[7]));
-            // Field 9 is Control, written last by Iiec103ToConfigParser.
-            row.Control = int.Parse(param[9]);
 
             config.CommandData.Add(row);
 

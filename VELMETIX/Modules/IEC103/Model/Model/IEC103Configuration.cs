@@ -12,8 +12,8 @@ namespace VELMETIX.Modules.IEC103.Model.Model
     {
         public IEC103Configuration()
         {
-            ElementName = IEC103Keys.Model.IEC103ConfigurationModelKey
-;       }
+            ElementName = IEC103Keys.Model.IEC103ConfigurationModelKey;
+        }
         public string DeviceOwnerName { get; set; }
         public string DeviceType { get; set; }
         public int GeneralAddressASDU { get; set; }

@@ -9,11 +9,10 @@ using VELMETIX.Modules.IEC103.Infrastructure.Model;
 namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 {
     /// <summary>
-    /// Reads the device's plain-text configuration into a model. It has no Rev( parser and no
-    /// minimum field count for ASDU lines, so a Rev line throws, and an ASDU line with fewer than
-    /// eight fields throws an index error.
+    /// Current reader for the text format written by IEC103ToConfigParser. Unlike the older
+    /// reader, it also accepts Rev( lines and requires ten-field ASDU rows.
     /// </summary>
-    public class Iiec103ToModelParserOld : IIEC103ToModelParser
+    public class IEC103ToModelParser : IIEC103ToModelParser
     {
         /// <summary>
         /// Stream reader has next format
@@ -25,54 +24,53 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
         /// <returns></returns>
         public IIEC103Configuration Parse(string configuration)
         {
+            var iec103FileIsNotEmpty = false;
             IEC103Configuration iec103Configuration = new IEC103Configuration();
 
-            // Splitting on '\n' alone leaves any '\r' at the line end; the Trim below removes it
-            // so the ")" suffix checks still match.
+            // A '\r' left by CRLF line endings is removed by the Trim below.
             var lines = configuration.Split('\n');
 
             foreach (var line in lines)
             {
-                var reallineTrim = line.Trim();
+                var trimmedLine = line.Trim();
 
-                if (reallineTrim == string.Empty)
+                if (trimmedLine == string.Empty)
                     continue;
 
-                // Lines starting with '#' are comments and are skipped, except the #Dev( header,
-                // which also starts with '#'.
-                if (reallineTrim.Contains("#Dev(") || reallineTrim.IndexOf("#", StringComparison.Ordinal) != 0)
+                // Comment lines starting with '#' are skipped; only #Dev( is parsed among them.
+                if (trimmedLine.Contains("#Dev(") || trimmedLine.IndexOf("#", StringComparison.Ordinal) != 0)
                 {
+                    // Set for any non-comment line, even one that fails to parse, because the
+                    // throw below ends the parse anyway.
+                    iec103FileIsNotEmpty = true;
                     #region Parse {LineRecognizer}
 
-                    // Order matters: TryParseDataBlock runs before TryParseCommandBlock and
-                    // returns false for Command rows so they fall through to it. Both match the
-                    // same "ASDU(" prefix.
-                    if (TryParseDev(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseCalink(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseReceiverTransmitter(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseGeneralAddressASDU(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseSendDataPeriod(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseDataBlock(reallineTrim, iec103Configuration))
-                        continue;
-                    if (TryParseCommandBlock(reallineTrim, iec103Configuration))
+                    // The order matters: TryParseDataBlock must come before TryParseCommandBlock,
+                    // since both take "ASDU(" lines and the data parser declines Command rows.
+                    if (TryParseDev(trimmedLine, iec103Configuration)
+                        || TryParseCalink(trimmedLine, iec103Configuration)
+                        || TryParseReceiverTransmitter(trimmedLine, iec103Configuration)
+                        || TryParseGeneralAddressASDU(trimmedLine, iec103Configuration)
+                        || TryParseSendDataPeriod(trimmedLine, iec103Configuration)
+                        || TryParseRev(trimmedLine, iec103Configuration)
+                        || TryParseDataBlock(trimmedLine, iec103Configuration)
+                        || TryParseCommandBlock(trimmedLine, iec103Configuration))
                         continue;
 
-                    // Any non-comment line that no parser recognises stops the whole parse; the
-                    // message is the offending line itself.
-                    throw new Exception(reallineTrim);
+                    // An unrecognised non-comment line aborts the whole parse, with the line as
+                    // the message.
+                    throw new Exception(trimmedLine);
                     #endregion
                 }
             }
 
+            // A file with only blank or comment lines is rejected rather than returning a default
+            // model.
+            if (!iec103FileIsNotEmpty)
+                throw new Exception("Iec 103 file is empty");
+
             return iec103Configuration;
         }
-
-        
 
         private bool TryParseCalink(string configLine, IEC103Configuration config)
         {
@@ -83,9 +81,6 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
-            // Trim with a char array strips any of those characters from both ends, not the
-            // literal prefix. "CALINK(5)" gives "5"; a value that begins or ends with one of the
-            // prefix letters would also be cut.
             config.Calink = int.Parse(configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim());
             return true;
         }
@@ -99,8 +94,6 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
-            // Substring removes exactly the prefix and suffix, so a device name may contain
-            // letters that Trim(char[]) would strip.
             config.DeviceType = configLine.Substring(startString.Length, configLine.Length - startString.Length - endString.Length).Trim();
             return true;
         }
@@ -114,8 +107,6 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
-            // Fields are split on single spaces, so two spaces in a row give an empty field and
-            // Enum.Parse throws. Expected order: speed, bit rate, parity, stop bit.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
 
             config.ReceiverTransmitter.Value = new ReceiverTransmitter
@@ -155,6 +146,22 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             return true;
         }
 
+        private bool TryParseRev(string configLine, IEC103Configuration config)
+        {
+            const string startString = "Rev(";
+            const string endString = ")";
+
+            if (!configLine.StartsWith(startString)
+                || !configLine.EndsWith(endString))
+                return false;
+
+            // Trim(char[]) strips any of the characters 'R', 'e', 'v', '(' from both ends, so
+            // "Rev(2)" gives "2".
+            config.Rev = int.Parse(configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim());
+
+            return true;
+        }
+
         private bool TryParseDataBlock(string configLine, IEC103Configuration config)
         {
             const string startString = "ASDU(";
@@ -164,20 +171,18 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 || !configLine.EndsWith(endString))
                 return false;
 
-            // Field layout: type, address, count, function type, info number, periodic flag,
-            // general-interrogation flag, in-use flag.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
-            // Enum.Parse accepts either the member name or its number, ignoring case; the writer
-            // emits the number.
+            // A line with fewer than ten fields is not taken here, so the parse fails on it
+            // instead of dropping the row.
+            if (param.Length < 10)
+                return false;
+
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
-            // Command rows are left to TryParseCommandBlock.
             if (type == ASDUType.T20)
                 return false;
 
             IDataBlock row;
-            // The third field means a bit number for discrete rows and a word count for all other
-            // (analog) rows.
             if (type == ASDUType.T1D || type == ASDUType.T2D)
             {
                 row = new DiscreteDataBlock
@@ -187,9 +192,12 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             }
             else
             {
+                // Fields 8 and 9 hold scaling and signedness, which only analog rows have.
                 row = new AnalogDataBlock
                 {
-                    WordCount = int.Parse(param[2])
+                    WordCount = int.Parse(param[2]),
+                    Scaling = int.Parse(param[8]),
+                    IsSigned = int.Parse(param[9])
                 };
             }
 
@@ -197,7 +205,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             row.WordAddress = int.Parse(param[1]);
             row.FunctionType = int.Parse(param[3]);
             row.InfoNumber = int.Parse(param[4]);
-            // Flags are written as 0/1; any nonzero integer reads as true.
+            // Flags are 0/1; any nonzero value reads as true.
             row.IsPeriodicReport = Convert.ToBoolean(int.Parse(param[5]));
             row.ShouldResponseForGeneralIntegration = Convert.ToBoolean(int.Parse(param[6]));
             row.IsUse = Convert.ToBoolean(int.Parse(param[7]));
@@ -215,19 +223,21 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 
             if (!configLine.StartsWith(startString) || !configLine.EndsWith(endString)) return false;
 
+            // A command row needs at least ten fields, or reading field 9 throws.
             var param = configLine.Trim(startString.ToCharArray()).Trim(endString.ToCharArray()).Trim().Split(' ');
             var type = (ASDUType)Enum.Parse(typeof(ASDUType), param[0], true);
 
             if (type != ASDUType.T20) return false;
 
-            // Only fields 1, 4 and 7 are read here; fields 2, 3, 5 and 6 of a command row are
-            // ignored.
             var row = new CommandDataBlock();
             
             row.Type = type;
             row.CommandAddress = int.Parse(param[1]);
+            row.FunctionType = int.Parse(param[3]);
             row.InfoNumber = int.Parse(param[4]);
             row.IsUse = Convert.ToBoolean(int.Parse(param[7]));
+            // Field 9 is Control, written last by IEC103ToConfigParser.
+            row.Control = int.Parse(param[9]);
 
             config.CommandData.Add(row);
 

@@ -51,7 +51,7 @@ namespace VELMETIX.Modules.IEC103.Model.Module
 
             // Registers the parsers and the model service against their interfaces so the
             // container can supply them by interface.
-            _injectionContainer.RegisterType<IIEC103ToModelParser, Iiec103ToModelParser>(false);
+            _injectionContainer.RegisterType<IIEC103ToModelParser, IEC103ToModelParser>(false);
             _injectionContainer.RegisterType<IIEC103ModelService, IEC103ModelService>(false);
             // Each call makes a fresh GUID name, so this loader is kept apart from other named
             // loaders of the same interface instead of sharing one name with them.
@@ -66,7 +66,7 @@ namespace VELMETIX.Modules.IEC103.Model.Module
             _injectionContainer.RegisterType<IReceiverTransmitter,ReceiverTransmitter>(false);
 
             _injectionContainer.RegisterType<IIEC103FtpService, IEC103FtpService>(false);
-            _injectionContainer.RegisterType<IIEC103ToConfigParser, Iiec103ToConfigParser>(false);
+            _injectionContainer.RegisterType<IIEC103ToConfigParser, IEC103ToConfigParser>(false);
 
             // Also gets a fresh GUID name, like the loader above, so this saver stays apart from
             // other savers of the same interface.

@@ -7,9 +7,9 @@ using VELMETIX.Modules.IEC103.Infrastructure.Services.Configuration;
 namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
 {
     /// <summary>
-    /// Writes the model back to the text format that Iiec103ToModelParser reads.
+    /// Writes the model back to the text format that IEC103ToModelParser reads.
     /// </summary>
-    public class Iiec103ToConfigParser : IIEC103ToConfigParser
+    public class IEC103ToConfigParser : IIEC103ToConfigParser
     {
 
         /// <summary>
@@ -29,27 +29,27 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
             }
         }
 
-        private void WriteConfiguration(IIEC103Configuration m, TextWriter streamTextWriter)
+        private void WriteConfiguration(IIEC103Configuration configuration, TextWriter streamTextWriter)
         {
-            streamTextWriter.WriteLine("#Dev(" + m.DeviceType + ")");
+            streamTextWriter.WriteLine("#Dev(" + configuration.DeviceType + ")");
 
             //used only until rtu still ask for it
-            var receiverTransmitter = m.ReceiverTransmitter.Value;
+            var receiverTransmitter = configuration.ReceiverTransmitter.Value;
             // Speed, bit rate and stop bit are written as enum numbers but parity as its
             // lower-case name; the reader's case-insensitive Enum.Parse accepts both forms.
             streamTextWriter.WriteLine($"USART({(int)receiverTransmitter.Speed} {(int)receiverTransmitter.BitRate} {receiverTransmitter.Parity.ToString().ToLower()} {(int)receiverTransmitter.StopBit})");
 
             // A Rev of 0 is written as 2, so a model with no revision set still produces a Rev
             // line.
-            streamTextWriter.WriteLine($"Rev({(m.Rev != 0 ? m.Rev : 2)})");
+            streamTextWriter.WriteLine($"Rev({(configuration.Rev != 0 ? configuration.Rev : 2)})");
 
-            streamTextWriter.WriteLine($"CAASDU({m.GeneralAddressASDU})");
+            streamTextWriter.WriteLine($"CAASDU({configuration.GeneralAddressASDU})");
 
-            streamTextWriter.WriteLine($"CTIME({m.SendDataPeriod})");
+            streamTextWriter.WriteLine($"CTIME({configuration.SendDataPeriod})");
             
-            streamTextWriter.WriteLine($"CALINK({m.Calink})");
+            streamTextWriter.WriteLine($"CALINK({configuration.Calink})");
 
-            foreach (var db in m.DataBlockList)
+            foreach (var db in configuration.DataBlockList)
             {
                 var config = GetDataBlockConfigString(db);
                 if (db is IAnalogDataBlock analog)
@@ -65,7 +65,7 @@ namespace VELMETIX.Modules.IEC103.Model.Services.Configuration
                 streamTextWriter.WriteLine("ASDU(" + config + ")");
             }
 
-            foreach (var db in m.CommandData)
+            foreach (var db in configuration.CommandData)
             {
                 // Command rows use the same ten-field layout: the count, periodic and
                 // general-interrogation slots are 0, field 8 is always 1, and field 9 carries
