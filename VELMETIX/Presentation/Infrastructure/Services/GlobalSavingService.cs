@@ -19,7 +19,7 @@ namespace VELMETIX.Presentation.Infrastructure.Services
             _velmetixProject = velmetixProject;
         }
 
-        public async Task SaveСhangesToRegion(string regionName, bool isCancelPossible)
+        public async Task SaveChangesToRegion(string regionName, bool isCancelPossible)
         {
             var entity = _saveCheckingService.GetSaveCheckingEntity(regionName);
             var validation = await entity.SavingCommand.ValidateBeforeSave();

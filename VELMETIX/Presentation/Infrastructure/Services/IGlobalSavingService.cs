@@ -7,6 +7,6 @@ namespace VELMETIX.Presentation.Infrastructure.Services
         /// <summary>
         /// Saves what the region edits into the project, then saves the project.
         /// </summary>
-        Task SaveСhangesToRegion(string regionName, bool isCancelPossible);
+        Task SaveChangesToRegion(string regionName, bool isCancelPossible);
     }
 }

@@ -48,7 +48,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         private bool _canUpdate = true;
         private IIEC103Configuration _iec103Model;
         private IIEC103ConfigurationViewModel _iec103ConfigurationViewModel;
-        private bool _isSaveСhanges = true;
+        private bool _isSaveChanges = true;
 
         #endregion
 
@@ -84,15 +84,15 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             _configurationManager = configurationManager;
             _cfgExportService = cfgExportService;
 
-            UpdateCommad = commandFactory.CreatePresentationCommand(OnUpdateCommand, () => _canUpdate);
-            SaveChangesCommand  = commandFactory.CreatePresentationCommand(OnSaveСhangesCommand, () => _isSaveСhanges);
+            UpdateCommand = commandFactory.CreatePresentationCommand(OnUpdateCommand, () => _canUpdate);
+            SaveChangesCommand  = commandFactory.CreatePresentationCommand(OnSaveChangesCommand, () => _isSaveChanges);
             AddDiscreteCommand = commandFactory.CreatePresentationCommand(OnAddDiscrete);
             AddAnalogCommand = commandFactory.CreatePresentationCommand(OnAddAnalog);
             DeleteAnalogCommand = commandFactory.CreatePresentationCommand<IAnalogDataBlockViewModel>(OnDeleteAnalog);
             DeleteDiscreteCommand = commandFactory.CreatePresentationCommand<IDiscreteDataBlockViewModel>(OnDeleteDiscrete);
             ExportConfigCommand = commandFactory.CreatePresentationCommand(OnExportConfig);
             ImportConfigCommand = commandFactory.CreatePresentationCommand(OnImportConfig);
-            ResetConfigCommand = commandFactory.CreatePresentationCommand(OnRestConfigCommand);
+            ResetConfigCommand = commandFactory.CreatePresentationCommand(OnResetConfigCommand);
             ExportToCfgCommand = commandFactory.CreatePresentationCommand(OnCfgExportCommand);
             ImportToCfgCommand = commandFactory.CreatePresentationCommand(OnCfgImportCommand);
         }
@@ -102,7 +102,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         /// <summary>
         /// Команда обновления информации об IEC60870-5-103 устройства.
         /// </summary>
-        public ICommand UpdateCommad { get; }
+        public ICommand UpdateCommand { get; }
 
         /// <summary>
         /// Команда сохранения изменений IEC60870-5-103 устройства.
@@ -186,7 +186,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // captions and the save entity all read _deviceIdentifier.
             _deviceIdentifier = navigationContext.VelmetixNavigationParameters.GetParameterByName<IIdentifier>(VELMETIX.Presentation.Infrastructure.Keys.KeysForNavigation.NavigationParameter.DeviceIdentifier);
             // The region name is the ItemId of the UI entity identifier. It is the owner key for
-            // the save-checking entity and the region that SaveСhangesToRegion saves.
+            // the save-checking entity and the region that SaveChangesToRegion saves.
             _regionName = navigationContext.VelmetixNavigationParameters.GetParameterByName<UiEntityIdentifier>(UiEntityIdentifier.Key).ItemId.ToString();
             // The data is loaded before the base navigation handling runs, so the view model is
             // filled by the time the base class continues.
@@ -201,7 +201,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // therefore assumes OnNavigatedTo has already run; with a null identifier these
             // captions throw.
             _userInterfaceComposingService.SetCurrentSaveCommand(SaveChangesCommand, $"Сохранить IEC103 для устройства {_deviceIdentifier.Name}");
-            _userInterfaceComposingService.AddGlobalCommand(UpdateCommad, $"Обновить IEC103 для устройства {_deviceIdentifier.Name}", iconKey: "ReloadIcon", isDelegatingToActiveViewModel: false, isGlobalDisplay: true);
+            _userInterfaceComposingService.AddGlobalCommand(UpdateCommand, $"Обновить IEC103 для устройства {_deviceIdentifier.Name}", iconKey: "ReloadIcon", isDelegatingToActiveViewModel: false, isGlobalDisplay: true);
             _userInterfaceComposingService.AddGlobalCommand(ExportConfigCommand, $"Экспортировать конфигурацию IEC103 для устройства {_deviceIdentifier.Name}", iconKey: "FileExportIcon", isDelegatingToActiveViewModel: false, isGlobalDisplay: true);
             _userInterfaceComposingService.AddGlobalCommand(ImportConfigCommand, $"Импортировать конфигурацию IEC103 для устройства {_deviceIdentifier.Name}", iconKey: "FileImportIcon", isDelegatingToActiveViewModel: false, isGlobalDisplay: true);
             _userInterfaceComposingService.AddGlobalCommand(ResetConfigCommand, $"Сбросс конфигруации IEC 103 для устройства {_deviceIdentifier.Name}", iconKey: "AutorenewIcon", isDelegatingToActiveViewModel: false, isGlobalDisplay: true);
@@ -217,7 +217,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // Every command added in OnActivate must be removed here. A command left behind would
             // stay in the shell bound to this device after its tab loses focus.
             _userInterfaceComposingService.ClearCurrentSaveCommand();
-            _userInterfaceComposingService.DeleteGlobalCommand(UpdateCommad);
+            _userInterfaceComposingService.DeleteGlobalCommand(UpdateCommand);
             _userInterfaceComposingService.DeleteGlobalCommand(ExportConfigCommand);
             _userInterfaceComposingService.DeleteGlobalCommand(ImportConfigCommand);
             _userInterfaceComposingService.DeleteGlobalCommand(ResetConfigCommand);
@@ -250,8 +250,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // Remove.
             if (obj != null)
             {
-                var discreteDataBlockViewModel = obj;
-                Iec103ConfigurationViewModel.DiscreteDataBlockViewModel.Remove(discreteDataBlockViewModel);
+                Iec103ConfigurationViewModel.DiscreteDataBlockViewModel.Remove(obj);
             }
         }
 
@@ -270,8 +269,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         {
             if (obj != null)
             {
-                var analogDataBlockViewModel = obj;
-                Iec103ConfigurationViewModel.AnalogDataBlockViewModel.Remove(analogDataBlockViewModel);
+                Iec103ConfigurationViewModel.AnalogDataBlockViewModel.Remove(obj);
             }
         }
 
@@ -315,12 +313,12 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         /// <summary>
         /// Обработчик команды сохранения объекта.
         /// </summary>
-        private async void OnSaveСhangesCommand()
+        private async void OnSaveChangesCommand()
         {
             // The save command is turned off for the whole asynchronous save so that it cannot
             // start a second overlapping save. It is turned back on in finally, whether the save
             // succeeds or fails.
-            _isSaveСhanges = false;
+            _isSaveChanges = false;
             (SaveChangesCommand as IPresentationCommand)?.RaiseCanExecute();
             try
             {
@@ -328,7 +326,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
                 BlockViewModelBehavior.SetBlock("Сохранение IEC103", true);
                 // Saving goes through the global service by region name, which in turn runs the
                 // saving command registered in OnUpdate.
-                await _globalSavingService.SaveСhangesToRegion(_regionName, false);
+                await _globalSavingService.SaveChangesToRegion(_regionName, false);
             
             }
             catch (Exception ex)
@@ -340,7 +338,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             finally
             {
                 BlockViewModelBehavior.Unlock();
-                _isSaveСhanges = true;
+                _isSaveChanges = true;
                 (SaveChangesCommand as IPresentationCommand)?.RaiseCanExecute();
             }
         }
@@ -348,12 +346,11 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         /// <summary>
         /// Обработчик команды сброса конфигруации.
         /// </summary>
-        private void OnRestConfigCommand()
+        private void OnResetConfigCommand()
         {
             // Reset builds a default view model from the loaded model and the firmware version. It
             // writes nothing until Save is run.
-            var model = _iec103ViewModelFactory.GetDefaultViewModel(_iec103Model, _deviceIdentifier.LogicFirmwareVersion);
-            Iec103ConfigurationViewModel = model;
+            Iec103ConfigurationViewModel = _iec103ViewModelFactory.GetDefaultViewModel(_iec103Model, _deviceIdentifier.LogicFirmwareVersion);
         }
 
         /// <summary>
@@ -441,8 +438,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // replaces the view model. Saving it to the device is a separate step.
             try
             {
-                var model = _configurationManager.DeserializeViewModel(fileInfo.GetFirstValue().FullName, _deviceIdentifier.LogicFirmwareVersion);
-                Iec103ConfigurationViewModel = model;
+                Iec103ConfigurationViewModel = _configurationManager.DeserializeViewModel(fileInfo.GetFirstValue().FullName, _deviceIdentifier.LogicFirmwareVersion);
             }
             catch (Exception ex)
             {

@@ -27,7 +27,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
         /// <summary>
         /// Идентификатор для перехода на представление IEC60870-5-103.
         /// </summary>
-        private UiEntityIdentifier _IEC103DetailsIdentifier;
+        private UiEntityIdentifier _iec103DetailsIdentifier;
 
         private bool _isWarning;
         private bool _isActive;
@@ -62,7 +62,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             // The identifier created in OnNavigatedTo is reused, so repeated navigation targets
             // the same tab.
             _tabManagementService.NavigateToTab(VELMETIX.Presentation.Infrastructure.Keys.KeysForNavigation.RegionNames.IEC103DetailsViewKey, navigationParameters, "IEC 60870-5-103 " + _device.Name,
-                _IEC103DetailsIdentifier);
+                _iec103DetailsIdentifier);
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             UiEntityIdentifier entityIdentifier =  navigationContext.VelmetixNavigationParameters.GetParameterByName<UiEntityIdentifier>(UiEntityIdentifier.Key);
             // Each navigation makes a new Guid under the parent entity, which gives this tree item
             // its own details tab identity.
-            _IEC103DetailsIdentifier = new(Guid.NewGuid(), entityIdentifier);
+            _iec103DetailsIdentifier = new(Guid.NewGuid(), entityIdentifier);
             
             // This subscription is removed in OnDisposing. Without that, the event service would
             // keep this item alive and keep calling it.
@@ -101,10 +101,10 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             _isActive = _device.Manufacturer == "BEMN" && (_device.RevisionDetails.CompareVersionTo(23, 22) >= 0 || _device.Revision == "unknown");
             // CanExecute is raised after _isActive changes so that the bound control picks up the
             // new state.
-            ResizeCommands();
+            RefreshCommands();
         }
 
-        private void ResizeCommands()
+        private void RefreshCommands()
         {
             (NavigateToDetailsCommand as IPresentationCommand)!.RaiseCanExecute();
         }

@@ -21,12 +21,12 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
         private readonly Func<IReceiverTransmitter> _receiverTransmitterFunc;
         private readonly IIEC103ViewModelFactory _iec103ViewModelFactory;
 
-        public IEC103ModelConverter(Func<IIEC103Configuration> IEC103ConfigurationFunc,
+        public IEC103ModelConverter(Func<IIEC103Configuration> iec103ConfigurationFunc,
             Func<IAnalogDataBlock> analogDataBlockFunc, Func<IDiscreteDataBlock> discreteDataBlockFunc,
             Func<ICommandDataBlock> commandDataBlockFunc, Func<IReceiverTransmitter> receiverTransmitterFunc,
             IIEC103ViewModelFactory iec103ViewModelFactory)
         {
-            _iec103ConfigurationFunc = IEC103ConfigurationFunc;
+            _iec103ConfigurationFunc = iec103ConfigurationFunc;
             _analogDataBlockFunc = analogDataBlockFunc;
             _discreteDataBlockFunc = discreteDataBlockFunc;
             _commandDataBlockFunc = commandDataBlockFunc;
@@ -68,14 +68,14 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
             return configModel;
         }
 
-        private IReceiverTransmitter MapReceiverTransmitter(IReceiverTransmitterViewModel iec103Configuration)
+        private IReceiverTransmitter MapReceiverTransmitter(IReceiverTransmitterViewModel receiverTransmitter)
         {
             IReceiverTransmitter receiverTransmitterModel = _receiverTransmitterFunc();
 
-            receiverTransmitterModel.BitRate = iec103Configuration.BitRate;
-            receiverTransmitterModel.Parity = iec103Configuration.Parity;
-            receiverTransmitterModel.Speed = iec103Configuration.Speed;
-            receiverTransmitterModel.StopBit = iec103Configuration.StopBit;
+            receiverTransmitterModel.BitRate = receiverTransmitter.BitRate;
+            receiverTransmitterModel.Parity = receiverTransmitter.Parity;
+            receiverTransmitterModel.Speed = receiverTransmitter.Speed;
+            receiverTransmitterModel.StopBit = receiverTransmitter.StopBit;
 
             return receiverTransmitterModel;
         }
@@ -90,10 +90,10 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                 .Where(d => d.IsUse || defaultConfig.DiscreteDataBlockViewModel.All(x => !x.AreEqual(d)))
                 .Select(vm =>
                 {
-                    var viewModelModel = UpdateDataBlock(_discreteDataBlockFunc(), vm);
-                    viewModelModel.BitNumber = vm.BitNumber;
-                    viewModelModel.Type = (ASDUType)vm.Type;
-                    return viewModelModel;
+                    var model = UpdateDataBlock(_discreteDataBlockFunc(), vm);
+                    model.BitNumber = vm.BitNumber;
+                    model.Type = (ASDUType)vm.Type;
+                    return model;
                 }));
 
             // Analog entries follow discrete ones in DataBlockList, so the stored list always
@@ -103,13 +103,13 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                 .Where(d => d.IsUse || defaultConfig.AnalogDataBlockViewModel.All(x => !x.AreEqual(d)))
                 .Select(vm =>
                 {
-                    var viewModelModel = UpdateDataBlock(_analogDataBlockFunc(), vm);
-                    viewModelModel.WordCount = vm.WordCount;
+                    var model = UpdateDataBlock(_analogDataBlockFunc(), vm);
+                    model.WordCount = vm.WordCount;
                     // The model holds signedness as an integer: 1 for signed, 0 for unsigned.
-                    viewModelModel.IsSigned = (vm.IsSigned ? 1 : 0);
-                    viewModelModel.Scaling = vm.Scaling;
-                    viewModelModel.Type = (ASDUType)vm.Type;
-                    return viewModelModel;
+                    model.IsSigned = (vm.IsSigned ? 1 : 0);
+                    model.Scaling = vm.Scaling;
+                    model.Type = (ASDUType)vm.Type;
+                    return model;
                 }));
         }
 
@@ -120,17 +120,17 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                 .Where(c => c.IsUse || defaultConfig.CommandDataBlockViewModel.All(d => !d.AreEqual(c)))
                 .Select(vm =>
                 {
-                    var viewModelModel = _commandDataBlockFunc();
+                    var model = _commandDataBlockFunc();
 
-                    viewModelModel.CommandAddress = vm.CommandAddress;
+                    model.CommandAddress = vm.CommandAddress;
                     // The stored Control is one less than the value shown on the form, so a form
                     // value of 1 is stored as 0.
-                    viewModelModel.Control = vm.Control - 1;
-                    viewModelModel.InfoNumber = vm.InfoNumber;
-                    viewModelModel.IsUse = vm.IsUse;
-                    viewModelModel.FunctionType = vm.FunctionType;
-                    viewModelModel.Type = (ASDUType)vm.Type;
-                    return viewModelModel;
+                    model.Control = vm.Control - 1;
+                    model.InfoNumber = vm.InfoNumber;
+                    model.IsUse = vm.IsUse;
+                    model.FunctionType = vm.FunctionType;
+                    model.Type = (ASDUType)vm.Type;
+                    return model;
                 }));
         }
 

@@ -18,11 +18,11 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
     /// </summary>
     public class IEC103ViewModelFactory : IIEC103ViewModelFactory
     {
-        private readonly IModBusPageProvider modBusPageProvider;
+        private readonly IModBusPageProvider _modBusPageProvider;
 
         public IEC103ViewModelFactory(IModBusPageProvider modBusPageProvider)
         {
-            this.modBusPageProvider = modBusPageProvider;
+            _modBusPageProvider = modBusPageProvider;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
             var configurationViewModel = MapConfiguration(iec103Configuration);
             configurationViewModel.Version = logicFirmwareVersion;
             configurationViewModel.ReceiverTransmitter = MapReceiverTransmitter(iec103Configuration.ReceiverTransmitter.Value);
-            var modBusPage = modBusPageProvider.GetPage(iec103Configuration.DeviceType, logicFirmwareVersion);
+            var modBusPage = _modBusPageProvider.GetPage(iec103Configuration.DeviceType, logicFirmwareVersion);
             FillDataBlocks(configurationViewModel, iec103Configuration.DataBlockList, modBusPage);
             FillCommandDataBlocks(configurationViewModel, iec103Configuration.CommandData, modBusPage);
             return configurationViewModel;
@@ -49,7 +49,7 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
             var configurationViewModel = MapConfiguration(iec103Configuration);
             configurationViewModel.Version = logicFirmwareVersion;
             configurationViewModel.ReceiverTransmitter = MapReceiverTransmitter(iec103Configuration.ReceiverTransmitter.Value);
-            var modBusPage = modBusPageProvider.GetPage(iec103Configuration.DeviceType, logicFirmwareVersion);
+            var modBusPage = _modBusPageProvider.GetPage(iec103Configuration.DeviceType, logicFirmwareVersion);
             FillDataBlocks(configurationViewModel, new List<IDataBlock>(), modBusPage);
             FillCommandDataBlocks(configurationViewModel, new List<ICommandDataBlock>(), modBusPage);
             return configurationViewModel;
@@ -83,14 +83,14 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
                    };
         }
 
-        private IReceiverTransmitterViewModel MapReceiverTransmitter(IReceiverTransmitter iec103Configuration)
+        private IReceiverTransmitterViewModel MapReceiverTransmitter(IReceiverTransmitter receiverTransmitter)
         {
             return new ReceiverTransmitterViewModel
                    {
-                       BitRate = iec103Configuration.BitRate,
-                       Parity = iec103Configuration.Parity,
-                       Speed = iec103Configuration.Speed,
-                       StopBit = iec103Configuration.StopBit
+                       BitRate = receiverTransmitter.BitRate,
+                       Parity = receiverTransmitter.Parity,
+                       Speed = receiverTransmitter.Speed,
+                       StopBit = receiverTransmitter.StopBit
                    };
         }
 
@@ -213,14 +213,14 @@ namespace VELMETIX.Modules.IEC103.Presentation.Services.Factories
 
         private CommandDataBlockViewModel GetCommandViewModel(CommandData data)
         {
-            var analogDataBlock = new CommandDataBlockViewModel
-                                  {
-                                      CommandAddress = data.WordNumber,
-                                      FunctionType = data.FunValue,
-                                      InfoNumber = data.InfValue
-                                  };
-            analogDataBlock.SetDescription(data.Description, data.ShortDescription);
-            return analogDataBlock;
+            var commandDataBlock = new CommandDataBlockViewModel
+                                   {
+                                       CommandAddress = data.WordNumber,
+                                       FunctionType = data.FunValue,
+                                       InfoNumber = data.InfValue
+                                   };
+            commandDataBlock.SetDescription(data.Description, data.ShortDescription);
+            return commandDataBlock;
         }
     }
 }

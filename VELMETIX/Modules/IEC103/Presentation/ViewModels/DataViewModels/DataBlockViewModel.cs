@@ -76,15 +76,15 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels.DataViewModels
             // treated as unequal.
             if (!base.AreEqual(dataBlock))
                 return false;
-            if (dataBlock is not IDataBlockViewModel analogDataBlock)
+            if (dataBlock is not IDataBlockViewModel otherDataBlock)
                 return false;
-            if (IsPeriodicReport != analogDataBlock.IsPeriodicReport)
+            if (IsPeriodicReport != otherDataBlock.IsPeriodicReport)
                 return false;
-            if (ShouldResponseForGeneralIntegration != analogDataBlock.ShouldResponseForGeneralIntegration)
+            if (ShouldResponseForGeneralIntegration != otherDataBlock.ShouldResponseForGeneralIntegration)
                 return false;
             // WordAddress is compared last, after the two report flags. Its setter has no range
             // check, unlike InfoNumber and FunctionType.
-            if (WordAddress != analogDataBlock.WordAddress)
+            if (WordAddress != otherDataBlock.WordAddress)
                 return false;
             return true;
         }

@@ -161,12 +161,12 @@ namespace VELMETIX.Modules.IEC103.Presentation.Interfaces.ViewModels
         /// Case-insensitive substring match on either description; items with neither description
         /// are hidden while a filter is set.
         /// </summary>
-        private bool DescriptionFilter(IDescriptionViewModel deskriptor, string value)
+        private bool DescriptionFilter(IDescriptionViewModel descriptor, string value)
         {
-            if (deskriptor == null)
+            if (descriptor == null)
                 return false;
-            if ((!string.IsNullOrWhiteSpace(deskriptor.Description) && deskriptor.Description.ToLower().Contains(value.ToLower())) ||
-                (!string.IsNullOrWhiteSpace(deskriptor.ShortDescription) && deskriptor.ShortDescription.ToLower().Contains(value.ToLower())))
+            if ((!string.IsNullOrWhiteSpace(descriptor.Description) && descriptor.Description.ToLower().Contains(value.ToLower())) ||
+                (!string.IsNullOrWhiteSpace(descriptor.ShortDescription) && descriptor.ShortDescription.ToLower().Contains(value.ToLower())))
                 return true;
             return false;
         }
