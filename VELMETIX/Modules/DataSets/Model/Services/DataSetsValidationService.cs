@@ -39,9 +39,9 @@ namespace VELMETIX.Modules.DataSets.Model.Services
                 // cleared and refilled below.
                 foreach ( var fcda in dataSet.FcdaList.ToArray() )
                 {
-                    IModelElement mE = _fcdaInfoService.GetModelElementFromFcda( device, fcda );
+                    IModelElement modelElement = _fcdaInfoService.GetModelElementFromFcda( device, fcda );
                     // The functional constraint is carried over unchanged from the old entry.
-                    fcdaList.Add( _fcdaFactory.GetStructFcda( mE, fcda.Fc, null ) );                    
+                    fcdaList.Add( _fcdaFactory.GetStructFcda( modelElement, fcda.Fc, null ) );                    
                 }
                 // Clearing only after every entry is rebuilt means an exception mid-loop leaves
                 // the old entries in place.
