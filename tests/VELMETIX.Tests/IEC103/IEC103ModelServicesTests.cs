@@ -112,7 +112,7 @@ namespace VELMETIX.Tests.IEC103
             Assert.False(string.IsNullOrEmpty(saved.Error));
             var warnings = container.ResolveType<IDeviceWarningsService>();
             Assert.True(warnings.GetIsDeviceWarningRegistered(r2.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
-            Assert.Contains(loaded.Error, warnings.GetWarningMassage(r2.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
+            Assert.Contains(loaded.Error, warnings.GetWarningMessage(r2.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
             Assert.Equal(new[] { r2.DeviceGuid }, heard);
         }
 

@@ -36,7 +36,7 @@ namespace VELMETIX.Modules.Device.Model.Services
             return _warnings.ContainsKey((deviceGuid, warningKey));
         }
 
-        public string GetWarningMassage(Guid deviceGuid, string warningKey)
+        public string GetWarningMessage(Guid deviceGuid, string warningKey)
         {
             return _warnings.TryGetValue((deviceGuid, warningKey), out var message) ? message : null;
         }

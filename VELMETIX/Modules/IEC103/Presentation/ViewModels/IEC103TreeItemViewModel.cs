@@ -121,13 +121,13 @@ namespace VELMETIX.Modules.IEC103.Presentation.ViewModels
             if (_deviceWarningsService.GetIsDeviceWarningRegistered(_device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError))
             {
                 IsIec103Warning = true;
-                WarningsCollection.Add(_deviceWarningsService.GetWarningMassage(_device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
+                WarningsCollection.Add(_deviceWarningsService.GetWarningMessage(_device.DeviceGuid, IEC103Keys.Warnings.IEC103LoadingError));
             }
             if (_deviceWarningsService.GetIsDeviceWarningRegistered(_device.DeviceGuid, IEC103Keys.Warnings.IEC103Saved))
             {
                 IsIec103Warning = true; 
               
-                WarningsCollection.Add(_deviceWarningsService.GetWarningMassage(_device.DeviceGuid, IEC103Keys.Warnings.IEC103Saved));
+                WarningsCollection.Add(_deviceWarningsService.GetWarningMessage(_device.DeviceGuid, IEC103Keys.Warnings.IEC103Saved));
             }
                
         }

@@ -13,6 +13,6 @@ namespace VELMETIX.Modules.Device.Infrastructure.Services
 
         bool GetIsDeviceWarningRegistered(Guid deviceGuid, string warningKey);
 
-        string GetWarningMassage(Guid deviceGuid, string warningKey);
+        string GetWarningMessage(Guid deviceGuid, string warningKey);
     }
 }
