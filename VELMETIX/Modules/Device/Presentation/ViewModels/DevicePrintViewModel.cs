@@ -22,9 +22,9 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
         private readonly IVelmetixProject _velmetixProject;
         private readonly ICommandFactory _commandFactory;
         private readonly IUserInteractionService _interactionService;
-        private List<PrintMaskViewModel> _printMaskNames = [];
+        private List<PrintMaskViewModel> _printMasks = [];
         private bool _shouldPrintSubscriptions;
-        private List<IDevice> devices;
+        private List<IDevice> _devices;
 
         public DevicePrintViewModel(
             IGlobalEventsService globalEventsService,
@@ -55,22 +55,22 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
         {
             // The parameter is unboxed straight to bool, so the binding must pass a non-null bool
             // or this throws.
-            _printMaskNames.ForEach(x => x.DataSet = (bool)isChecked);
+            _printMasks.ForEach(x => x.DataSet = (bool)isChecked);
         }
 
         private void OnGoosesChecked(object isChecked)
         {
-            _printMaskNames.ForEach(x => x.Gooses = (bool)isChecked);
+            _printMasks.ForEach(x => x.Gooses = (bool)isChecked);
         }
 
         private void OnReportsChecked(object isChecked)
         {
-            _printMaskNames.ForEach(x => x.Reports = (bool)isChecked);
+            _printMasks.ForEach(x => x.Reports = (bool)isChecked);
         }
 
         private void OnGooseMatricesChecked(object isChecked)
         {
-            _printMaskNames.ForEach(x => x.GooseMatrix = (bool)isChecked);
+            _printMasks.ForEach(x => x.GooseMatrix = (bool)isChecked);
         }
 
         /// <summary>
@@ -91,12 +91,12 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
                 // no error is shown.
                 if (!path.Any()) return;
 
-                var builderMas = PrintMasks.Select(printMask =>
+                var builderMasks = PrintMasks.Select(printMask =>
                 {
                     // Devices are matched by name, so two devices sharing a name both resolve to
                     // the first; a mask whose device is no longer in the list throws and ends up
                     // in the catch below.
-                    var device = devices.First(x => x.Name == printMask.DeviceName);
+                    var device = _devices.First(x => x.Name == printMask.DeviceName);
                     var builderMask = new PdfBuilderMask();
                     builderMask |= printMask.DataSet ? PdfBuilderMask.DataSet : 0;
                     builderMask |= printMask.Reports ? PdfBuilderMask.Reports : 0;
@@ -106,7 +106,7 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
                     return (device, builderMask);
                 }).Where(x => x.builderMask != 0).ToList();
 
-                await _pdfService.CreateConfigurationPdf(path.GetFirstValue(), builderMas, ShouldPrintSubscriptions);
+                await _pdfService.CreateConfigurationPdf(path.GetFirstValue(), builderMasks, ShouldPrintSubscriptions);
             }
             catch
             {
@@ -124,8 +124,8 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
         /// </summary>
         public List<PrintMaskViewModel> PrintMasks
         {
-            get => _printMaskNames;
-            set => _printMaskNames = value;
+            get => _printMasks;
+            set => _printMasks = value;
         }
 
         public bool ShouldPrintSubscriptions
@@ -136,15 +136,15 @@ namespace VELMETIX.Modules.Device.Presentation.ViewModels
 
         protected override void OnNavigatedTo(VelmetixNavigationContext navigationContext)
         {
-            devices = new List<IDevice>();
+            _devices = new List<IDevice>();
             // Devices are refreshed on every navigation so the masks match the current project.
-            _velmetixProject.GetAllChildrenOfType(ref devices);
+            _velmetixProject.GetAllChildrenOfType(ref _devices);
 
             // With no devices the previous masks stay in place; only a non-empty project replaces
             // them and raises the change.
-            if (devices.Any())
+            if (_devices.Any())
             {
-                PrintMasks = devices.Select(x => new PrintMaskViewModel(x.Name)).ToList();
+                PrintMasks = _devices.Select(x => new PrintMaskViewModel(x.Name)).ToList();
                 OnPropertyChanged(nameof(PrintMasks));
             }
 
