@@ -105,7 +105,7 @@ namespace VELMETIX.Modules.Gooses.Presentation.Services
         /// Must run before AddDeviceContent, which reads _dataTable without a null check.
         /// </summary>
         public void Init() =>
-            _dataTable = _dataTableFactory.GetGooseSubscriptionDataTableFactory();
+            _dataTable = _dataTableFactory.GetGooseSubscriptionDataTable();
 
         public void AddDeviceContent(ColumnDescriptor columnDescriptor)
         {
@@ -154,8 +154,8 @@ namespace VELMETIX.Modules.Gooses.Presentation.Services
                         // Maps a column number into 2..17 for its block. In the second chunk, 18 −
                         // 1·16 = 2. IndexOf finds the array by reference, which is unique per
                         // chunk.
-                        var padedColumn = chunkItem - (chunks.IndexOf(chunkItemArray) * 16);
-                        table.Cell().Column((uint)padedColumn).Row(currentRow).Element(x => x.RotateBlock()).Text(_dataTable.Columns[chunkItem - 1].ColumnName);
+                        var blockColumn = chunkItem - (chunks.IndexOf(chunkItemArray) * 16);
+                        table.Cell().Column((uint)blockColumn).Row(currentRow).Element(x => x.RotateBlock()).Text(_dataTable.Columns[chunkItem - 1].ColumnName);
                     }
 
                     foreach (DataRow row in _dataTable.Rows)
@@ -172,8 +172,8 @@ namespace VELMETIX.Modules.Gooses.Presentation.Services
                             // Non-editable cells are left blank. Editable cells read
                             // IsSelected.Value, so they must have a value.
                             var enableState = value.IsValueEditable ? (value.IsSelected.Value ? "Да" : "Нет") : string.Empty;
-                            var padedColumn = chunkItem - (chunks.IndexOf(chunkItemArray) * 16);
-                            table.Cell().Column((uint)padedColumn).Row(currentRow).Element(x => x.Block()).Text(enableState);
+                            var blockColumn = chunkItem - (chunks.IndexOf(chunkItemArray) * 16);
+                            table.Cell().Column((uint)blockColumn).Row(currentRow).Element(x => x.Block()).Text(enableState);
                         }
                     }
                     // Moves past the last data row so the next block's header starts on a fresh

@@ -81,16 +81,16 @@ namespace VELMETIX.Modules.Gooses.Presentation.Services
                 table.Cell().Column(5).Row(currentRow).Element(x => x.Block()).Text("Контроль потери сигнала");
 
 
-                foreach (var gooseControlBlockViewModel in _gooseMatrix)
+                foreach (var goInViewModel in _gooseMatrix)
                 {
                     // Increment first, so the first input lands on row 4, just below the
                     // subheaders.
                     currentRow++;
-                    table.Cell().Column(1).Row(currentRow).Element(x => x.Block()).Text(gooseControlBlockViewModel.Name);
-                    table.Cell().Column(2).Row(currentRow).Element(x => x.Block()).Text(gooseControlBlockViewModel.GooseDataReferenceViewModel.DataSetReferenceState);
-                    table.Cell().Column(3).Row(currentRow).Element(x => x.Block()).Text(gooseControlBlockViewModel.EnableState.ToYesOrNot());
-                    table.Cell().Column(4).Row(currentRow).Element(x => x.Block()).Text(gooseControlBlockViewModel.EnableQuality.ToYesOrNot());
-                    table.Cell().Column(5).Row(currentRow).Element(x => x.Block()).Text(gooseControlBlockViewModel.EnableGooseMonitoring.ToYesOrNot());
+                    table.Cell().Column(1).Row(currentRow).Element(x => x.Block()).Text(goInViewModel.Name);
+                    table.Cell().Column(2).Row(currentRow).Element(x => x.Block()).Text(goInViewModel.GooseDataReferenceViewModel.DataSetReferenceState);
+                    table.Cell().Column(3).Row(currentRow).Element(x => x.Block()).Text(goInViewModel.EnableState.ToYesOrNot());
+                    table.Cell().Column(4).Row(currentRow).Element(x => x.Block()).Text(goInViewModel.EnableQuality.ToYesOrNot());
+                    table.Cell().Column(5).Row(currentRow).Element(x => x.Block()).Text(goInViewModel.EnableGooseMonitoring.ToYesOrNot());
                 }
             });
         }

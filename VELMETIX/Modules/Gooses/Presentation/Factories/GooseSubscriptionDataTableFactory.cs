@@ -20,7 +20,7 @@ namespace VELMETIX.Modules.Gooses.Presentation.Factories
             _velmetixProject = velmetixProject;
         }
 
-        public DataTable GetGooseSubscriptionDataTableFactory()
+        public DataTable GetGooseSubscriptionDataTable()
         {
             var devices = new List<IDevice>();
             _velmetixProject.GetAllChildrenOfType(ref devices);

@@ -8,6 +8,6 @@ namespace VELMETIX.Modules.Gooses.Presentation.Interfaces.Factories
         /// One row per GOOSE control block of the project: first its description, then a
         /// subscription value per device.
         /// </summary>
-        DataTable GetGooseSubscriptionDataTableFactory();
+        DataTable GetGooseSubscriptionDataTable();
     }
 }
