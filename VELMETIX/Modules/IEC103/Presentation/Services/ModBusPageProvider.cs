@@ -1,7 +1,3 @@
-#region
-
-#endregion
-
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
