@@ -1,4 +1,4 @@
-// Stand-in for the BinaryNotes ASN.1 runtime, holding only what 001 uses.
+// Stand-in for the BinaryNotes ASN.1 runtime, holding only what the MMS model uses.
 using System;
 
 namespace VELMETIX.Modules.Connection.MMS.org.bn.attributes

@@ -1,10 +1,10 @@
-// Stand-in for the BinaryNotes ASN.1 runtime, holding only what 001 uses.
+// Stand-in for the BinaryNotes ASN.1 runtime, holding only what the MMS model uses.
 namespace VELMETIX.Modules.Connection.MMS.org.bn.attributes.constraint
 {
 	/// <summary>
-	/// ConfirmedServiceResponse.3.cs names org.bn.attributes.constraint, singular, beside the
-	/// library's constraints namespace, and uses nothing from it. A namespace exists only through a
-	/// type in it, so this empty type is here for that using line and for nothing else.
+	/// ConfirmedServiceResponse.DownloadsAndUploads.cs names org.bn.attributes.constraint, singular,
+	/// beside the library's constraints namespace, and uses nothing from it. A namespace exists only
+	/// through a type in it, so this empty type is here for that using line and for nothing else.
 	/// </summary>
 	internal static class NamespaceAnchor
 	{
